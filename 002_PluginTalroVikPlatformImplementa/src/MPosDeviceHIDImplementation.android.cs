@@ -1,0 +1,373 @@
+using System;
+using Com.Seltetec.Mpos;
+using Plugin.TalroVik.Abstractions;
+
+namespace Plugin.TalroVik.PlatformImplementations
+{
+    /// <summary>
+    /// Wraps the native HID controller. After a successful open, a background loop polls for input
+    /// once a second and raises dataEvent with each non-empty chunk.
+    /// </summary>
+    internal class MPosDeviceHIDImplementation : Plugin.TalroVik.Abstractions.MPosControllerHID, Plugin.TalroVik.Abstractions.MPosControllerDevices
+    {
+        public int DeviceID { get; private set; }
+
+        public MPosDeviceType DeviceType { get; private set; }
+        public MPosInterfaceType InterfaceType { get; private set; }
+
+        public bool IsOpen { get; private set; }
+        public bool AsbEnable { get; private set; }
+
+        public bool PageModeInOut { get; private set; }
+        public bool TransactionModeInOut { get; private set; }
+
+        public MPosCommandMode CommandMode { get; private set; }
+        public string ConnectionString { get; private set; }
+
+        public IMPosConnection MPosConnection { get; private set; }
+
+
+        private System.Threading.Tasks.Task _statusTask;
+        private System.Threading.CancellationTokenSource _statusEventCts;
+
+        private System.Threading.Tasks.Task _dataEventTask;
+        private System.Threading.CancellationTokenSource _dataEventCts;
+
+        public event Action<uint> statusUpdateEvent;
+        public event Action<byte[]> dataEvent;
+
+        /// <summary>
+        /// implement
+        /// </summary>
+        public Com.Seltetec.Mpos.MPosControllerHID mPosHID = null;
+
+        public MPosDeviceHIDImplementation(MPosDeviceType deviceType)
+        {
+            IsOpen = false;
+            AsbEnable = false;
+
+            DeviceID = (int)-1;
+
+            DeviceType = deviceType;
+            InterfaceType = MPosInterfaceType.CONN_NONE;
+
+            ConnectionString = "";
+            MPosConnection = null;
+
+            mPosHID = new Com.Seltetec.Mpos.MPosControllerHID();
+        }
+
+        /// <summary>
+        /// The polling loop starts only when the native open returns 0. An exception also leaves
+        /// status at 0, so polling can start on a device that did not open.
+        /// </summary>
+        public async System.Threading.Tasks.Task<int> openService(
+                       int deviceId,
+                       uint timeout = 10)
+        {
+            MPosDebug.WriteLine("HIDImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosHID != null)
+            {
+                try
+                {
+                    // The uint timeout is cast to int; values above int.MaxValue wrap negative.
+                    status = mPosHID.OpenService(deviceId, (int)timeout, Android.App.Application.Context);
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("HIDImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosHID == null");
+            }
+
+            return (int)status;
+        }
+
+        /// <summary>
+        /// The timeout parameter is not forwarded; the native overload takes only the context.
+        /// </summary>
+        public async System.Threading.Tasks.Task<int> openService(uint timeout = 10)
+        {
+            MPosDebug.WriteLine("HIDImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosHID != null)
+            {
+                try
+                {
+                    status = mPosHID.OpenService(Android.App.Application.Context);
+
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("HIDImplementation openService : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("HIDImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosHID == null");
+            }
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> closeService(uint closeTimeout = 0)
+        {
+            MPosDebug.WriteLine("HIDImplementation closeService : START");
+
+            long status = 0;
+
+            try
+            {
+                // Status subscribers are dropped before closing, whatever the outcome of the
+                // close.
+                statusUpdateEvent = null;
+
+                if (mPosHID != null)
+                {
+
+                    status = mPosHID.CloseService((int)closeTimeout);
+
+                    // The poller is stopped only after CloseService returns. If that call throws,
+                    // the catch skips this line and polling keeps running.
+                    enableDataEvent(false);
+                }
+                else
+                {
+                    MPosDebug.WriteLine("mPosHID == null");
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("HIDImplementation CloseService : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("HIDImplementation CloseService : END");
+
+            return (int)status;
+        }
+
+
+        /// <summary>
+        /// async void with no await, so it runs to the end synchronously. Any earlier poller is
+        /// always cancelled and waited on first, so at most one loop runs per instance.
+        /// </summary>
+        private async void enableDataEvent(bool enable)
+        {
+            try
+            {
+                CancelPrinterdataEventTask();
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceHIDImplementation enableDataEvent : ex = " + ex.Message);
+            }
+
+            if (enable == true)
+            {
+                MPosDebug.WriteLine("MPosDeviceHIDImplementation enableDataEvent : START");
+
+                _dataEventCts = new System.Threading.CancellationTokenSource();
+                // The lambda reads the _dataEventCts field when it runs, not when it is created. A
+                // cancel that nulls the field before the task starts can make it throw.
+                _dataEventTask = System.Threading.Tasks.Task.Run(() =>
+                {
+                    PrinterdataEventTask(_dataEventCts.Token);
+                });
+            }
+        }
+
+        /// <summary>
+        /// Blocks the calling thread until the polling task ends. Both fields are always reset,
+        /// even if cancel or wait throws.
+        /// </summary>
+        private void CancelPrinterdataEventTask()
+        {
+            MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelPrinterdataEventTask : START");
+            try
+            {
+                if (_dataEventCts != null)
+                {
+                    _dataEventCts.Cancel();
+                }
+
+                if (_dataEventTask != null)
+                {
+                    // The task wraps an async void call, so it finishes once the loop reaches its
+                    // first await; this wait does not wait for the loop to end.
+                    _dataEventTask.Wait();
+                }
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+            }
+            finally
+            {
+                _dataEventCts = null;
+                _dataEventTask = null;
+
+            }
+
+            MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelPrinterdataEventTask : END");
+        }
+
+        /// <summary>
+        /// Checks the token only after each one-second delay and read. A cancelled loop may
+        /// therefore run one more cycle and raise one more dataEvent. Exceptions end the loop for
+        /// good.
+        /// </summary>
+        private async void PrinterdataEventTask(System.Threading.CancellationToken token)
+        {
+            MPosDebug.WriteLine("MPosDeviceHIDImplementation dataEvent : START");
+
+            try
+            {
+                do
+                {
+                    // The token is not passed to Delay, so cancellation is seen at most about 1000
+                    // ms later.
+                    await System.Threading.Tasks.Task.Delay(1000);
+
+                    byte[] data = await getOccuredData();
+
+                    if (data != null && data.Length > 0)
+                    {
+                        // Handlers run on a thread-pool thread, not the UI thread. An exception
+                        // from a handler stops polling.
+                        dataEvent?.Invoke(data);
+                    }
+
+                } while (token.IsCancellationRequested == false);
+
+                MPosDebug.WriteLine("MPosDeviceHIDImplementation printer dataEvent : token.IsCancellationRequested");
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceHIDImplementation dataEvent : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("MPosDeviceHIDImplementation dataEvent : END");
+        }
+
+        public bool isOpen()
+        {
+            bool status = false;
+
+            if (mPosHID != null)
+            {
+                status = mPosHID.IsOpen;
+            }
+            return status;
+        }
+
+        public int selectCommandMode(int commandMode)
+        {
+            MPosDebug.WriteLine("HIDImplementation selectCommandMode : START");
+
+            MPosDebug.WriteLine("commandMode : " + commandMode);
+
+            long status = 0;
+
+            if (mPosHID != null)
+            {
+                status = mPosHID.SelectCommandMode(commandMode);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosHID == null");
+            }
+
+            MPosDebug.WriteLine("HIDImplementation selectCommandMode : END");
+
+            return (int)status;
+        }
+
+        public int selectInterface(int interfaceType, string address)
+        {
+            MPosDebug.WriteLine("HIDImplementation selectInterface : START");
+            MPosDebug.WriteLine("interfaceType : " + interfaceType + " , address : " + address);
+
+            long status = 0;
+
+            if (mPosHID != null)
+            {
+                status = mPosHID.SelectInterface(interfaceType, address);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosHID == null");
+            }
+
+            MPosDebug.WriteLine("HIDImplementation selectInterface : END");
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> directIO(byte[] data)
+        {
+            long status = 0;
+
+            if (mPosHID != null)
+            {
+                status = mPosHID.DirectIO(data);
+            }
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> setTransaction(int transactionMode)
+        {
+
+            long status = 0;
+
+            if (mPosHID != null)
+            {
+                status = mPosHID.SetTransaction(transactionMode);
+            }
+            return (int)status;
+        }
+
+
+        /// <summary>
+        /// Private here, unlike the key-reader class; only the polling loop consumes HID input.
+        /// </summary>
+        private async System.Threading.Tasks.Task<byte[]> getOccuredData()
+        {
+
+            if (mPosHID != null)
+            {
+                byte[] data = mPosHID.GetOccuredData();
+
+                if (data != null && data.Length > 0)
+                {
+                    return data;
+                }
+            }
+
+            return null;
+        }
+    }
+}

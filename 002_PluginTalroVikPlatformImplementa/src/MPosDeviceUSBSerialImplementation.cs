@@ -1,0 +1,309 @@
+using System;
+using Com.Seltetec.Mpos;
+using Android.App;
+using Plugin.TalroVik.Abstractions;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Runtime.CompilerServices;
+
+namespace Plugin.TalroVik.PlatformImplementations
+{
+    /// <summary>
+    /// USB-serial counterpart of the scanner wrapper. No method here calls enableDataEvent, so
+    /// opening never starts the poll loop and dataEvent is never raised.
+    /// </summary>
+    internal class MPosDeviceUSBSerialImplementation : Plugin.TalroVik.Abstractions.MPosControllerUSBSerial, Plugin.TalroVik.Abstractions.MPosControllerDevices
+    {
+        public event Action<byte[]> dataEvent;
+        public event Action<UInt32> statusUpdateEvent;
+
+        private Task _statusTask;
+        private CancellationTokenSource _statusEventCts;
+        private Task _dataEventTask;
+        private CancellationTokenSource _dataEventCts;
+        public int DeviceID { get; private set; }
+        public MPosDeviceType DeviceType { get; private set; }
+        public MPosInterfaceType InterfaceType { get; private set; }
+        public bool IsOpen { get; private set; }
+        public bool AsbEnable { get; private set; }
+        public bool PageModeInOut { get; private set; }
+        public bool TransactionModeInOut { get; private set; }
+        public MPosCommandMode CommandMode { get; private set; }
+        public string ConnectionString { get; private set; }
+        public IMPosConnection MPosConnection { get; private set; }
+        public Com.Seltetec.Mpos.MPosControllerUSBSerial mPosUSBSerial;
+
+        /// <summary>
+        /// The native controller is created at once, and DeviceID stays -1.
+        /// </summary>
+        public MPosDeviceUSBSerialImplementation(MPosDeviceType deviceType)
+        {
+            IsOpen = false;
+            AsbEnable = false;
+            DeviceID = -1;
+            DeviceType = deviceType;
+            InterfaceType = default(MPosInterfaceType);
+            ConnectionString = "";
+            MPosConnection = null;
+            mPosUSBSerial = new Com.Seltetec.Mpos.MPosControllerUSBSerial();
+        }
+
+        /// <summary>
+        /// Opens by device id with the timeout cast to int. A thrown exception is logged and
+        /// returns 0, the same value as a native result of 0.
+        /// </summary>
+        async public Task<int> openService(int deviceId, UInt32 timeout = 10)
+        {
+            MPosDebug.WriteLine("USBSerialImplementation openService : START");
+            long result = 0;
+            if (mPosUSBSerial != null)
+            {
+                try
+                {
+                    result = mPosUSBSerial.OpenService(deviceId, (int)timeout, Android.App.Application.Context);
+                }
+                catch (Exception e)
+                {
+                    MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + e);
+                }
+                MPosDebug.WriteLine("USBSerialImplementation openService : END");
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosUSBSerial == null");
+            }
+            return (int)result;
+        }
+
+        /// <summary>
+        /// The timeout parameter is not passed on. The native call gets only the context.
+        /// </summary>
+        async public Task<int> openService(UInt32 timeout = 10)
+        {
+            MPosDebug.WriteLine("USBSerialImplementation openService : START");
+            long result = 0;
+            if (mPosUSBSerial != null)
+            {
+                try
+                {
+                    result = mPosUSBSerial.OpenService(Android.App.Application.Context);
+                }
+                catch (Exception e)
+                {
+                    MPosDebug.WriteLine("USBSerialImplementation openService : ex = " + e);
+                }
+                MPosDebug.WriteLine("USBSerialImplementation openService : END");
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosUSBSerial == null");
+            }
+            return (int)result;
+        }
+
+        /// <summary>
+        /// Clears status subscribers before the native close. Nothing is cancelled first, because
+        /// no poll is ever started in this class.
+        /// </summary>
+        async public Task<int> closeService(UInt32 closeTimeout = 0)
+        {
+            MPosDebug.WriteLine("USBSerialImplementation closeService : START");
+            long result = 0;
+            try
+            {
+                // Subscribers removed here are not restored by a later open.
+                statusUpdateEvent = null;
+                if (mPosUSBSerial != null)
+                {
+                    result = mPosUSBSerial.CloseService((int)closeTimeout);
+                }
+                else
+                {
+                    MPosDebug.WriteLine("mPosUSBSerial == null");
+                }
+            }
+            catch (Exception e)
+            {
+                MPosDebug.WriteLine("USBSerialImplementation CloseService : ex = " + e.Message);
+            }
+
+            MPosDebug.WriteLine("USBSerialImplementation CloseService : END");
+            return (int)result;
+        }
+
+        /// <summary>
+        /// async void and unreferenced within this class. If it is called, it stops any earlier
+        /// poll before starting a new one.
+        /// </summary>
+        async void enableDataEvent(bool enable)
+        {
+            try
+            {
+                CancelPrinterdataEventTask();
+            }
+            catch (Exception e)
+            {
+                MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation enableDataEvent : ex = " + e.Message);
+            }
+
+            if (enable)
+            {
+                MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation enableDataEvent : START");
+                _dataEventCts = new CancellationTokenSource();
+                // The lambda reads the CTS field when the task runs, not when it is created.
+                _dataEventTask = Task.Run(() => PrinterdataEventTask(_dataEventCts.Token));
+            }
+        }
+
+        /// <summary>
+        /// Cancels, then blocks on the wrapper task. The fields are cleared in finally whatever
+        /// happens.
+        /// </summary>
+        void CancelPrinterdataEventTask()
+        {
+            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelPrinterdataEventTask : START");
+
+            try
+            {
+                if (_dataEventCts != null)
+                    _dataEventCts.Cancel();
+
+                if (_dataEventTask != null)
+                    _dataEventTask.Wait();
+            }
+            catch (Exception e)
+            {
+                MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelPrinterdataEventTask : ex = " + e.Message);
+            }
+            finally
+            {
+                _dataEventCts = null;
+                _dataEventTask = null;
+            }
+
+            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelPrinterdataEventTask : END");
+        }
+
+        /// <summary>
+        /// Polls once a second until cancellation, which is checked only after each poll. Any
+        /// exception ends the loop for good.
+        /// </summary>
+        async void PrinterdataEventTask(CancellationToken token)
+        {
+            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation dataEvent : START");
+            try
+            {
+                do
+                {
+                    await Task.Delay(1000);
+
+                    byte[] bytes = await getOccuredData();
+
+                    if (bytes is not null)
+                    {
+                        // With no subscriber this throws, and the catch then ends polling.
+                        dataEvent(bytes);
+                    }
+
+                } while (!token.IsCancellationRequested);
+
+                MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation printer dataEvent : token.IsCancellationRequested");
+            }
+            catch (Exception e)
+            {
+                MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation dataEvent : ex = " + e.Message);
+            }
+
+            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation dataEvent : END");
+        }
+
+        /// <summary>
+        /// Uses the native state. The IsOpen property here is never updated after construction.
+        /// </summary>
+        public bool isOpen()
+        {
+            return mPosUSBSerial is not null && mPosUSBSerial.IsOpen;
+        }
+        public int selectCommandMode(int commandMode)
+        {
+            MPosDebug.WriteLine("USBSerialImplementation selectCommandMode : START");
+            MPosDebug.WriteLine("commandMode : " + commandMode);
+
+            // Stays 0 when the controller is null.
+            long result = 0;
+            if (mPosUSBSerial is not null)
+            {
+                result = mPosUSBSerial.SelectCommandMode(commandMode);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosUSBSerial == null");
+            }
+            MPosDebug.WriteLine("USBSerialImplementation selectCommandMode : END");
+
+            return (int)result;
+        }
+        public int selectInterface(int interfaceType, string address)
+        {
+            MPosDebug.WriteLine("USBSerialImplementation selectInterface : START");
+            MPosDebug.WriteLine("interfaceType : " + interfaceType + " , address : " + address);
+
+            long result = 0;
+            if (mPosUSBSerial is not null)
+            {
+                result = mPosUSBSerial.SelectInterface(interfaceType, address);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosUSBSerial == null");
+            }
+            MPosDebug.WriteLine("USBSerialImplementation selectInterface : END");
+
+            return (int)result;
+        }
+
+        /// <summary>
+        /// Forwards raw bytes. Returns 0 both when the controller is null and on a native 0.
+        /// </summary>
+        async public Task<int> directIO(byte[] data)
+        {
+            long result = 0;
+
+            if (mPosUSBSerial != null)
+            {
+                result = mPosUSBSerial.DirectIO(data);
+            }
+
+
+            return (int)result;
+        }
+
+        async public Task<int> setTransaction(int transactionMode)
+        {
+            long result = 0;
+            if (mPosUSBSerial != null)
+            {
+                result = mPosUSBSerial.SetTransaction(transactionMode);
+            }
+
+            return (int)result;
+        }
+
+        /// <summary>
+        /// Null and empty native results both become null.
+        /// </summary>
+        async Task<byte[]> getOccuredData()
+        {
+            if (mPosUSBSerial != null)
+            {
+                byte[] bytes = mPosUSBSerial.GetOccuredData();
+                if (bytes != null && bytes.Length > 0)
+                {
+                    return bytes;
+                }
+            }
+
+            return null;
+        }
+    }
+}
