@@ -55,7 +55,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             IsOpen = false;
             DeviceID = -1;
             DeviceType = deviceType;
-            InterfaceType = MPosInterfaceType.NONE;
+            InterfaceType = MPosInterfaceType.CONN_NONE;
             ConnectionString = "";
             MPosConnection = null;
             mPosLabelPrinter = new Com.Seltetec.Mpos.MPosControllerLabelPrinter();
@@ -88,7 +88,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
 
-				if (ret == (int)MPosReturnCode.SUCCESS) 
+				if (ret == (int)MPosResult.SUCCESS) 
                     this.enableDataEvent (true);
 
 
@@ -125,7 +125,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
 
-				if (ret == (int)MPosReturnCode.SUCCESS) 
+				if (ret == (int)MPosResult.SUCCESS) 
                     enableDataEvent (true);
 
 			}
@@ -1489,7 +1489,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             versionDelegate?.Invoke(_firmwareVersion);
 
-            return (int)MPosReturnCode.SUCCESS;
+            return (int)MPosResult.SUCCESS;
         }
 
         /// <summary>
@@ -1514,7 +1514,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             modelDelegate?.Invoke(_modelName);
 
-            return (int)MPosReturnCode.SUCCESS;
+            return (int)MPosResult.SUCCESS;
         }
 
         /// <summary>
@@ -1537,7 +1537,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             infoDelegate?.Invoke(_information);
 
-            return (int)MPosReturnCode.SUCCESS;
+            return (int)MPosResult.SUCCESS;
         }
 
 

@@ -8,10 +8,7 @@ using Plugin.TalroVik.Abstractions;
 using Com.Seltetec.Mpos;
 using Com.Seltetec.Mpos.Print;
 using Java.IO;
-using Com.Seltetec.Bmp;
-using Com.Seltetec.JpedalLib.Global;
 using Android.Graphics;
-using Java.Text;
 using Java.Util;
 using IList = System.Collections.IList;
 using IEnumerable = System.Collections.IEnumerable;
@@ -732,10 +729,10 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         public async Task<int> cutPaper(bool feed, bool fullCut)
         {
-            // Four-byte cut command. Byte 0 and byte 2 are rewritten below for each combination of
+            // Four-byte cut command (GS V). Byte 2 is rewritten below for each combination of
             // feed and fullCut, and the remaining bytes keep the values set here. The inner
             // else-if branches are the plain else cases, since fullCut is a bool.
-            byte[] specifiedCutCommand = { 0x08, 0x56, 0x00, 0x00 };
+            byte[] specifiedCutCommand = { 0x1D, 0x56, 0x00, 0x00 };
 
             if (feed)
             {

@@ -1,0 +1,324 @@
+using System;
+using Com.Seltetec.Mpos;
+using Plugin.TalroVik.Abstractions;
+
+namespace Plugin.TalroVik.PlatformImplementations
+{
+    internal class MPosDeviceMSRImplementation : Plugin.TalroVik.Abstractions.MPosControllerDevices
+    {
+        public int DeviceID { get; private set; }
+
+        public MPosDeviceType DeviceType { get; private set; }
+        public MPosInterfaceType InterfaceType { get; private set; }
+
+        public bool IsOpen { get; private set; }
+
+        public bool TransactionModeInOut { get; private set; }
+
+        public MPosCommandMode CommandMode { get; private set; }
+        public string ConnectionString { get; private set; }
+
+        public IMPosConnection MPosConnection { get; private set; }
+
+
+        private System.Threading.Tasks.Task _dataEventTask;
+        private System.Threading.CancellationTokenSource _dataEventCts;
+
+        public event Action<uint> statusUpdateEvent;
+        public event Action<byte[]> dataEvent;
+
+        public Com.Seltetec.Mpos.MPosControllerMSR mPosMSR = null;
+
+        public MPosDeviceMSRImplementation(MPosDeviceType deviceType)
+        {
+            IsOpen = false;
+
+            DeviceID = (int)-1;
+
+            DeviceType = deviceType;
+            InterfaceType = MPosInterfaceType.CONN_NONE;
+
+            ConnectionString = "";
+            MPosConnection = null;
+
+            mPosMSR = new Com.Seltetec.Mpos.MPosControllerMSR();
+        }
+
+        public async System.Threading.Tasks.Task<int> openService(
+                       int deviceId,
+                       uint timeout = 10)
+        {
+            MPosDebug.WriteLine("MSRImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosMSR != null)
+            {
+                try
+                {
+                    status = mPosMSR.OpenService(deviceId, (int)timeout, Android.App.Application.Context);
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("MSRImplementation openService : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("MSRImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosMSR == null");
+            }
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> openService(uint timeout = 10)
+        {
+            MPosDebug.WriteLine("MSRImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosMSR != null)
+            {
+                try
+                {
+                    status = mPosMSR.OpenService(Android.App.Application.Context);
+
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("MSRImplementation openService : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("MSRImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosMSR == null");
+            }
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> closeService(uint closeTimeout = 0)
+        {
+            MPosDebug.WriteLine("MSRImplementation closeService : START");
+
+            long status = 0;
+
+            try
+            {
+                statusUpdateEvent = null;
+
+                if (mPosMSR != null)
+                {
+
+                    status = mPosMSR.CloseService((int)closeTimeout);
+
+                    enableDataEvent(false);
+                }
+                else
+                {
+                    MPosDebug.WriteLine("mPosMSR == null");
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MSRImplementation CloseService : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("MSRImplementation CloseService : END");
+
+            return (int)status;
+        }
+
+
+        private async void enableDataEvent(bool enable)
+        {
+            try
+            {
+                CancelPrinterdataEventTask();
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceMSRImplementation enableDataEvent : ex = " + ex.Message);
+            }
+
+            if (enable == true)
+            {
+                MPosDebug.WriteLine("MPosDeviceMSRImplementation enableDataEvent : START");
+
+                _dataEventCts = new System.Threading.CancellationTokenSource();
+                _dataEventTask = System.Threading.Tasks.Task.Run(() =>
+                {
+                    PrinterdataEventTask(_dataEventCts.Token);
+                });
+            }
+        }
+
+        private void CancelPrinterdataEventTask()
+        {
+            MPosDebug.WriteLine("MPosDeviceMSRImplementation CancelPrinterdataEventTask : START");
+            try
+            {
+                if (_dataEventCts != null)
+                {
+                    _dataEventCts.Cancel();
+                }
+
+                if (_dataEventTask != null)
+                {
+                    _dataEventTask.Wait();
+                }
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceMSRImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+            }
+            finally
+            {
+                _dataEventCts = null;
+                _dataEventTask = null;
+
+            }
+
+            MPosDebug.WriteLine("MPosDeviceMSRImplementation CancelPrinterdataEventTask : END");
+        }
+
+        private async void PrinterdataEventTask(System.Threading.CancellationToken token)
+        {
+            MPosDebug.WriteLine("MPosDeviceMSRImplementation dataEvent : START");
+
+            try
+            {
+                do
+                {
+                    await System.Threading.Tasks.Task.Delay(1000);
+
+                    byte[] data = await getOccuredData();
+
+                    if (data != null && data.Length > 0)
+                    {
+                        dataEvent?.Invoke(data);
+                    }
+
+                } while (token.IsCancellationRequested == false);
+
+                MPosDebug.WriteLine("MPosDeviceMSRImplementation printer dataEvent : token.IsCancellationRequested");
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceMSRImplementation dataEvent : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("MPosDeviceMSRImplementation dataEvent : END");
+        }
+
+        public bool isOpen()
+        {
+            bool status = false;
+
+            if (mPosMSR != null)
+            {
+                status = mPosMSR.IsOpen;
+            }
+            return status;
+        }
+
+        public int selectCommandMode(int commandMode)
+        {
+            MPosDebug.WriteLine("MSRImplementation selectCommandMode : START");
+
+            MPosDebug.WriteLine("commandMode : " + commandMode);
+
+            long status = 0;
+
+            if (mPosMSR != null)
+            {
+                status = mPosMSR.SelectCommandMode(commandMode);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosMSR == null");
+            }
+
+            MPosDebug.WriteLine("MSRImplementation selectCommandMode : END");
+
+            return (int)status;
+        }
+
+        public int selectInterface(int interfaceType, string address)
+        {
+            MPosDebug.WriteLine("MSRImplementation selectInterface : START");
+            MPosDebug.WriteLine("interfaceType : " + interfaceType + " , address : " + address);
+
+            long status = 0;
+
+            if (mPosMSR != null)
+            {
+                status = mPosMSR.SelectInterface(interfaceType, address);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosMSR == null");
+            }
+
+            MPosDebug.WriteLine("MSRImplementation selectInterface : END");
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> directIO(byte[] data)
+        {
+            long status = 0;
+
+            if (mPosMSR != null)
+            {
+                status = mPosMSR.DirectIO(data);
+            }
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> setTransaction(int transactionMode)
+        {
+
+            long status = 0;
+
+            if (mPosMSR != null)
+            {
+                status = mPosMSR.SetTransaction(transactionMode);
+            }
+            return (int)status;
+        }
+
+
+        private async System.Threading.Tasks.Task<byte[]> getOccuredData()
+        {
+
+            if (mPosMSR != null)
+            {
+                byte[] data = mPosMSR.GetOccuredData();
+
+                if (data != null && data.Length > 0)
+                {
+                    return data;
+                }
+            }
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,324 @@
+using System;
+using Com.Seltetec.Mpos;
+using Plugin.TalroVik.Abstractions;
+
+namespace Plugin.TalroVik.PlatformImplementations
+{
+    internal class MPosDeviceNFCImplementation : Plugin.TalroVik.Abstractions.MPosControllerDevices
+    {
+        public int DeviceID { get; private set; }
+
+        public MPosDeviceType DeviceType { get; private set; }
+        public MPosInterfaceType InterfaceType { get; private set; }
+
+        public bool IsOpen { get; private set; }
+
+        public bool TransactionModeInOut { get; private set; }
+
+        public MPosCommandMode CommandMode { get; private set; }
+        public string ConnectionString { get; private set; }
+
+        public IMPosConnection MPosConnection { get; private set; }
+
+
+        private System.Threading.Tasks.Task _dataEventTask;
+        private System.Threading.CancellationTokenSource _dataEventCts;
+
+        public event Action<uint> statusUpdateEvent;
+        public event Action<byte[]> dataEvent;
+
+        public Com.Seltetec.Mpos.MPosControllerNFC mPosNFC = null;
+
+        public MPosDeviceNFCImplementation(MPosDeviceType deviceType)
+        {
+            IsOpen = false;
+
+            DeviceID = (int)-1;
+
+            DeviceType = deviceType;
+            InterfaceType = MPosInterfaceType.CONN_NONE;
+
+            ConnectionString = "";
+            MPosConnection = null;
+
+            mPosNFC = new Com.Seltetec.Mpos.MPosControllerNFC();
+        }
+
+        public async System.Threading.Tasks.Task<int> openService(
+                       int deviceId,
+                       uint timeout = 10)
+        {
+            MPosDebug.WriteLine("NFCImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosNFC != null)
+            {
+                try
+                {
+                    status = mPosNFC.OpenService(deviceId, (int)timeout, Android.App.Application.Context);
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("NFCImplementation openService : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("NFCImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosNFC == null");
+            }
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> openService(uint timeout = 10)
+        {
+            MPosDebug.WriteLine("NFCImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosNFC != null)
+            {
+                try
+                {
+                    status = mPosNFC.OpenService(Android.App.Application.Context);
+
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("NFCImplementation openService : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("NFCImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosNFC == null");
+            }
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> closeService(uint closeTimeout = 0)
+        {
+            MPosDebug.WriteLine("NFCImplementation closeService : START");
+
+            long status = 0;
+
+            try
+            {
+                statusUpdateEvent = null;
+
+                if (mPosNFC != null)
+                {
+
+                    status = mPosNFC.CloseService((int)closeTimeout);
+
+                    enableDataEvent(false);
+                }
+                else
+                {
+                    MPosDebug.WriteLine("mPosNFC == null");
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("NFCImplementation CloseService : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("NFCImplementation CloseService : END");
+
+            return (int)status;
+        }
+
+
+        private async void enableDataEvent(bool enable)
+        {
+            try
+            {
+                CancelPrinterdataEventTask();
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceNFCImplementation enableDataEvent : ex = " + ex.Message);
+            }
+
+            if (enable == true)
+            {
+                MPosDebug.WriteLine("MPosDeviceNFCImplementation enableDataEvent : START");
+
+                _dataEventCts = new System.Threading.CancellationTokenSource();
+                _dataEventTask = System.Threading.Tasks.Task.Run(() =>
+                {
+                    PrinterdataEventTask(_dataEventCts.Token);
+                });
+            }
+        }
+
+        private void CancelPrinterdataEventTask()
+        {
+            MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelPrinterdataEventTask : START");
+            try
+            {
+                if (_dataEventCts != null)
+                {
+                    _dataEventCts.Cancel();
+                }
+
+                if (_dataEventTask != null)
+                {
+                    _dataEventTask.Wait();
+                }
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+            }
+            finally
+            {
+                _dataEventCts = null;
+                _dataEventTask = null;
+
+            }
+
+            MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelPrinterdataEventTask : END");
+        }
+
+        private async void PrinterdataEventTask(System.Threading.CancellationToken token)
+        {
+            MPosDebug.WriteLine("MPosDeviceNFCImplementation dataEvent : START");
+
+            try
+            {
+                do
+                {
+                    await System.Threading.Tasks.Task.Delay(1000);
+
+                    byte[] data = await getOccuredData();
+
+                    if (data != null && data.Length > 0)
+                    {
+                        dataEvent?.Invoke(data);
+                    }
+
+                } while (token.IsCancellationRequested == false);
+
+                MPosDebug.WriteLine("MPosDeviceNFCImplementation printer dataEvent : token.IsCancellationRequested");
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceNFCImplementation dataEvent : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("MPosDeviceNFCImplementation dataEvent : END");
+        }
+
+        public bool isOpen()
+        {
+            bool status = false;
+
+            if (mPosNFC != null)
+            {
+                status = mPosNFC.IsOpen;
+            }
+            return status;
+        }
+
+        public int selectCommandMode(int commandMode)
+        {
+            MPosDebug.WriteLine("NFCImplementation selectCommandMode : START");
+
+            MPosDebug.WriteLine("commandMode : " + commandMode);
+
+            long status = 0;
+
+            if (mPosNFC != null)
+            {
+                status = mPosNFC.SelectCommandMode(commandMode);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosNFC == null");
+            }
+
+            MPosDebug.WriteLine("NFCImplementation selectCommandMode : END");
+
+            return (int)status;
+        }
+
+        public int selectInterface(int interfaceType, string address)
+        {
+            MPosDebug.WriteLine("NFCImplementation selectInterface : START");
+            MPosDebug.WriteLine("interfaceType : " + interfaceType + " , address : " + address);
+
+            long status = 0;
+
+            if (mPosNFC != null)
+            {
+                status = mPosNFC.SelectInterface(interfaceType, address);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosNFC == null");
+            }
+
+            MPosDebug.WriteLine("NFCImplementation selectInterface : END");
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> directIO(byte[] data)
+        {
+            long status = 0;
+
+            if (mPosNFC != null)
+            {
+                status = mPosNFC.DirectIO(data);
+            }
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> setTransaction(int transactionMode)
+        {
+
+            long status = 0;
+
+            if (mPosNFC != null)
+            {
+                status = mPosNFC.SetTransaction(transactionMode);
+            }
+            return (int)status;
+        }
+
+
+        private async System.Threading.Tasks.Task<byte[]> getOccuredData()
+        {
+
+            if (mPosNFC != null)
+            {
+                byte[] data = mPosNFC.GetOccuredData();
+
+                if (data != null && data.Length > 0)
+                {
+                    return data;
+                }
+            }
+
+            return null;
+        }
+    }
+}

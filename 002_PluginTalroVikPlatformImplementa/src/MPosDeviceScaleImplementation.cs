@@ -1,0 +1,324 @@
+using System;
+using Com.Seltetec.Mpos;
+using Plugin.TalroVik.Abstractions;
+
+namespace Plugin.TalroVik.PlatformImplementations
+{
+    internal class MPosDeviceScaleImplementation : Plugin.TalroVik.Abstractions.MPosControllerDevices
+    {
+        public int DeviceID { get; private set; }
+
+        public MPosDeviceType DeviceType { get; private set; }
+        public MPosInterfaceType InterfaceType { get; private set; }
+
+        public bool IsOpen { get; private set; }
+
+        public bool TransactionModeInOut { get; private set; }
+
+        public MPosCommandMode CommandMode { get; private set; }
+        public string ConnectionString { get; private set; }
+
+        public IMPosConnection MPosConnection { get; private set; }
+
+
+        private System.Threading.Tasks.Task _dataEventTask;
+        private System.Threading.CancellationTokenSource _dataEventCts;
+
+        public event Action<uint> statusUpdateEvent;
+        public event Action<byte[]> dataEvent;
+
+        public Com.Seltetec.Mpos.MPosControllerScale mPosScale = null;
+
+        public MPosDeviceScaleImplementation(MPosDeviceType deviceType)
+        {
+            IsOpen = false;
+
+            DeviceID = (int)-1;
+
+            DeviceType = deviceType;
+            InterfaceType = MPosInterfaceType.CONN_NONE;
+
+            ConnectionString = "";
+            MPosConnection = null;
+
+            mPosScale = new Com.Seltetec.Mpos.MPosControllerScale();
+        }
+
+        public async System.Threading.Tasks.Task<int> openService(
+                       int deviceId,
+                       uint timeout = 10)
+        {
+            MPosDebug.WriteLine("ScaleImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosScale != null)
+            {
+                try
+                {
+                    status = mPosScale.OpenService(deviceId, (int)timeout, Android.App.Application.Context);
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("ScaleImplementation openService : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("ScaleImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosScale == null");
+            }
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> openService(uint timeout = 10)
+        {
+            MPosDebug.WriteLine("ScaleImplementation openService : START");
+
+            long status = 0;
+
+            if (mPosScale != null)
+            {
+                try
+                {
+                    status = mPosScale.OpenService(Android.App.Application.Context);
+
+                }
+                catch (Exception ex)
+                {
+                    MPosDebug.WriteLine("ScaleImplementation openService : ex = " + ex);
+                }
+
+                MPosDebug.WriteLine("ScaleImplementation openService : END");
+
+                if (status == 0)
+                {
+                    enableDataEvent(true);
+                }
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosScale == null");
+            }
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> closeService(uint closeTimeout = 0)
+        {
+            MPosDebug.WriteLine("ScaleImplementation closeService : START");
+
+            long status = 0;
+
+            try
+            {
+                statusUpdateEvent = null;
+
+                if (mPosScale != null)
+                {
+
+                    status = mPosScale.CloseService((int)closeTimeout);
+
+                    enableDataEvent(false);
+                }
+                else
+                {
+                    MPosDebug.WriteLine("mPosScale == null");
+                }
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("ScaleImplementation CloseService : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("ScaleImplementation CloseService : END");
+
+            return (int)status;
+        }
+
+
+        private async void enableDataEvent(bool enable)
+        {
+            try
+            {
+                CancelPrinterdataEventTask();
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceScaleImplementation enableDataEvent : ex = " + ex.Message);
+            }
+
+            if (enable == true)
+            {
+                MPosDebug.WriteLine("MPosDeviceScaleImplementation enableDataEvent : START");
+
+                _dataEventCts = new System.Threading.CancellationTokenSource();
+                _dataEventTask = System.Threading.Tasks.Task.Run(() =>
+                {
+                    PrinterdataEventTask(_dataEventCts.Token);
+                });
+            }
+        }
+
+        private void CancelPrinterdataEventTask()
+        {
+            MPosDebug.WriteLine("MPosDeviceScaleImplementation CancelPrinterdataEventTask : START");
+            try
+            {
+                if (_dataEventCts != null)
+                {
+                    _dataEventCts.Cancel();
+                }
+
+                if (_dataEventTask != null)
+                {
+                    _dataEventTask.Wait();
+                }
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceScaleImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+            }
+            finally
+            {
+                _dataEventCts = null;
+                _dataEventTask = null;
+
+            }
+
+            MPosDebug.WriteLine("MPosDeviceScaleImplementation CancelPrinterdataEventTask : END");
+        }
+
+        private async void PrinterdataEventTask(System.Threading.CancellationToken token)
+        {
+            MPosDebug.WriteLine("MPosDeviceScaleImplementation dataEvent : START");
+
+            try
+            {
+                do
+                {
+                    await System.Threading.Tasks.Task.Delay(1000);
+
+                    byte[] data = await getOccuredData();
+
+                    if (data != null && data.Length > 0)
+                    {
+                        dataEvent?.Invoke(data);
+                    }
+
+                } while (token.IsCancellationRequested == false);
+
+                MPosDebug.WriteLine("MPosDeviceScaleImplementation printer dataEvent : token.IsCancellationRequested");
+
+            }
+            catch (Exception ex)
+            {
+                MPosDebug.WriteLine("MPosDeviceScaleImplementation dataEvent : ex = " + ex.Message);
+            }
+
+            MPosDebug.WriteLine("MPosDeviceScaleImplementation dataEvent : END");
+        }
+
+        public bool isOpen()
+        {
+            bool status = false;
+
+            if (mPosScale != null)
+            {
+                status = mPosScale.IsOpen;
+            }
+            return status;
+        }
+
+        public int selectCommandMode(int commandMode)
+        {
+            MPosDebug.WriteLine("ScaleImplementation selectCommandMode : START");
+
+            MPosDebug.WriteLine("commandMode : " + commandMode);
+
+            long status = 0;
+
+            if (mPosScale != null)
+            {
+                status = mPosScale.SelectCommandMode(commandMode);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosScale == null");
+            }
+
+            MPosDebug.WriteLine("ScaleImplementation selectCommandMode : END");
+
+            return (int)status;
+        }
+
+        public int selectInterface(int interfaceType, string address)
+        {
+            MPosDebug.WriteLine("ScaleImplementation selectInterface : START");
+            MPosDebug.WriteLine("interfaceType : " + interfaceType + " , address : " + address);
+
+            long status = 0;
+
+            if (mPosScale != null)
+            {
+                status = mPosScale.SelectInterface(interfaceType, address);
+            }
+            else
+            {
+                MPosDebug.WriteLine("mPosScale == null");
+            }
+
+            MPosDebug.WriteLine("ScaleImplementation selectInterface : END");
+
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> directIO(byte[] data)
+        {
+            long status = 0;
+
+            if (mPosScale != null)
+            {
+                status = mPosScale.DirectIO(data);
+            }
+            return (int)status;
+        }
+
+        public async System.Threading.Tasks.Task<int> setTransaction(int transactionMode)
+        {
+
+            long status = 0;
+
+            if (mPosScale != null)
+            {
+                status = mPosScale.SetTransaction(transactionMode);
+            }
+            return (int)status;
+        }
+
+
+        private async System.Threading.Tasks.Task<byte[]> getOccuredData()
+        {
+
+            if (mPosScale != null)
+            {
+                byte[] data = mPosScale.GetOccuredData();
+
+                if (data != null && data.Length > 0)
+                {
+                    return data;
+                }
+            }
+
+            return null;
+        }
+    }
+}
