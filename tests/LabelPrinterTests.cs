@@ -175,7 +175,7 @@ public class LabelPrinterTests
         Assert.Equal(1000, await printer.drawPDFFile("/labels/sheet.pdf", 1, 2, 400, 1, 128, 1, 1));
         await printer.closeService();
 
-        Assert.Contains("printPDFFile(Uri{path=\"/labels/sheet.pdf\"}, 1, 2, 400, 1, 128, 1, 1)", Commands());
+        Assert.Contains("drawPDFFile(Uri{path=\"/labels/sheet.pdf\"}, 1, 2, 400, 1, 128, 1, 1)", Commands());
     }
 
     [Fact]

@@ -1441,8 +1441,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// The path is turned into a file Uri because the native PDF call takes a Uri. This method
-        /// prints the page through PrintPDFFile rather than only drawing it.
+        /// The path is turned into a file Uri because the native PDF call takes a Uri.
         /// </summary>
         public async Task<int> drawPDFFile(string filePath, int xPos, int yPos, int width, int pageNumber, int threshold, int ditheringType, int compressType)
         {
@@ -1459,7 +1458,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
                 Android.Net.Uri uri = Android.Net.Uri.FromFile(new Java.IO.File(filePath));
 
-                ret = mPosLabelPrinter.PrintPDFFile(uri, xPos, yPos, width, pageNumber, threshold, ditheringType, compressType);
+                ret = mPosLabelPrinter.DrawPDFFile(uri, xPos, yPos, width, pageNumber, threshold, ditheringType, compressType);
             }
 
             MPosDebug.WriteLine("LabelPrinterImplementation drawPDFFile : END");
