@@ -15,6 +15,12 @@ namespace Java.Lang
     public class Short : Object
     {
         protected Short(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        /// <summary>A java.lang.Short: its field "value" holds the number.</summary>
+        public Short(short value) : base(JavaVM.NewObject("java/lang/Short"), JniHandleOwnership.TransferLocalRef)
+        {
+            JavaVM.SetField(Handle, "value", value);
+        }
     }
 }
 
