@@ -51,7 +51,7 @@ namespace StandIn
                 if (queries == null)
                     Devices.Record($"{Simple(className)}.{name}({FormatArguments(args)})");
 
-                object? answer = queries == null ? null : JavaVM.GetField(target, queries);
+                object? answer = queries == null ? null : Fitting(JavaVM.GetField(target, queries), returns);
                 if (isStatic)
                     LookupRule(className, name, args, ref answer);
                 else
@@ -65,6 +65,11 @@ namespace StandIn
             name.Length > prefix.Length && name.StartsWith(prefix, StringComparison.Ordinal) && char.IsUpper(name[prefix.Length])
                 ? char.ToLowerInvariant(name[prefix.Length]) + name[(prefix.Length + 1)..]
                 : null;
+
+        /// <summary>A field as a query's answer; null when its setter took another form (bytes for a String, or the reverse).</summary>
+        static object? Fitting(object? value, string returns) =>
+            value is IntPtr handle && handle != IntPtr.Zero && (returns[0] == '[' || returns == "Ljava/lang/String;")
+                && JavaVM.ClassOf(handle) != (returns[0] == '[' ? returns : "java/lang/String") ? null : value;
 
         static void DeviceRule(IntPtr target, string name, string returns, object?[] args, ref object? answer)
         {
