@@ -858,7 +858,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                     await Task.Delay(10);
                     long nRet = mPosPrinter.AutoStatusBack;
 
-                    if (statusUpdateEvent != null && nRet != oldStatus)
+                    if (statusUpdateEvent != null && nRet != oldStatus && !token.IsCancellationRequested)
                     {
                         oldStatus = nRet;
                         statusUpdateEvent?.Invoke((uint)oldStatus);
