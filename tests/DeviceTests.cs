@@ -31,7 +31,7 @@ public class DeviceTests
         var late = new TaskCompletionSource<byte[]>();
         device.dataEvent += bytes => late.TrySetResult(bytes);
         Devices.Send(Hub, new byte[] { 0x56 });
-        Assert.False(late.Task.Wait(TimeSpan.FromSeconds(1.5)), "data arrived after closeService");
+        await Assert.ThrowsAsync<TimeoutException>(() => late.Task.WaitAsync(TimeSpan.FromSeconds(1.5)));
         Assert.Equal(new[] { $"{javaClass}.openService(Context{{}})", $"{javaClass}.closeService(0)" },
             Devices.Transcript.Where(l => l.Contains("Service(")));
     }
