@@ -1,6 +1,6 @@
 // Stand-in for Android's Java.Interop (the JNI layer of Mono.Android): just the types and
 // members the binding uses. Calls do not go to a Java VM; they go to the in-process one in
-// JavaVM/ (see /work/shared/STANDIN.md).
+// JavaVM/ (see README.md).
 using System;
 using System.Runtime.InteropServices;
 using StandIn;

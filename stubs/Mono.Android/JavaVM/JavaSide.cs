@@ -1,5 +1,5 @@
 // Stand-in for the device maker's Java SDK: what a call on a com/seltetec/... object does
-// (STANDIN.md §3). setX stores field x, getX/isX answer it; every other call is a command, written
+// (see README.md). setX stores field x, getX/isX answer it; every other call is a command, written
 // to the transcript and answered with success; a few device rules give other answers. It rebuilds
 // nothing of the SDK itself.
 using System;
