@@ -73,31 +73,31 @@ namespace Plugin.TalroVik.Abstractions
     }
 
     /// <summary>
-    /// Code pages by their own numbers; the label printer maps them to its own indexes.
+    /// Label code pages, numbered as the binding's MposLabelConfigCodepage.
     /// </summary>
     public enum MPosLabelCodePage
     {
-        Cp437 = 437,
-        Cp737 = 737,
-        Cp775 = 775,
-        Cp850 = 850,
-        Cp852 = 852,
-        Cp855 = 855,
-        Cp857 = 857,
-        Cp858 = 858,
-        Cp860 = 860,
-        Cp862 = 862,
-        Cp863 = 863,
-        Cp865 = 865,
-        Cp866 = 866,
-        Cp928 = 928,
-        Cp1250 = 1250,
-        Cp1251 = 1251,
-        Cp1252 = 1252,
-        Cp1253 = 1253,
-        Cp1254 = 1254,
-        Cp1255 = 1255,
-        Cp1257 = 1257
+        Cp437 = 0,
+        Cp850 = 1,
+        Cp852 = 2,
+        Cp860 = 3,
+        Cp863 = 4,
+        Cp865 = 5,
+        Cp1252 = 6,
+        Cp857 = 8,
+        Cp737 = 9,
+        Cp1250 = 10,
+        Cp1253 = 11,
+        Cp1254 = 12,
+        Cp855 = 13,
+        Cp862 = 14,
+        Cp866 = 15,
+        Cp1251 = 16,
+        Cp1255 = 17,
+        Cp928 = 18,
+        Cp775 = 20,
+        Cp1257 = 21,
+        Cp858 = 22
     }
 
     public enum MPosICS
