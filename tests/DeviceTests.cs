@@ -17,6 +17,7 @@ public class DeviceTests
     [InlineData(MPosDeviceType.DEVICE_RFID, "MPosControllerRFID")]
     [InlineData(MPosDeviceType.DEVICE_NFC, "MPosControllerNFC")]
     [InlineData(MPosDeviceType.DEVICE_SCALE, "MPosControllerScale")]
+    [InlineData(MPosDeviceType.DEVICE_USBSERIAL, "MPosControllerUSBSerial")]
     public async Task WhatTheDeviceSendsReachesDataEventUntilClosed(MPosDeviceType type, string javaClass)
     {
         ClearHub();

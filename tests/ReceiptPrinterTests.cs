@@ -326,5 +326,16 @@ public class ReceiptPrinterTests
 
         Assert.Equal(new byte[] { 0x10, 0x04, 0x01 }, Setup.Arrived(data));
         await printer.closeService();
+
+        var byId = (MPosControllerPrinter)MPosDeviceFactory.Current.createDevice(MPosDeviceType.DEVICE_PRINTER);
+        byId.selectInterface((int)MPosInterfaceType.LAN, Address);
+        Assert.Equal(0, await byId.openService(1, 5));
+        var byIdData = new TaskCompletionSource<byte[]>();
+        byId.dataEvent += d => byIdData.TrySetResult(d);
+
+        Devices.Send(Address, new byte[] { 0x10, 0x04, 0x02 });
+
+        Assert.Equal(new byte[] { 0x10, 0x04, 0x02 }, Setup.Arrived(byIdData));
+        await byId.closeService();
     }
 }

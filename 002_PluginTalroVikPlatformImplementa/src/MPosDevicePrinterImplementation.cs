@@ -65,14 +65,18 @@ namespace Plugin.TalroVik.PlatformImplementations
                 try
                 {
                     // Any exception thrown here is logged and not passed on, so the caller gets 0
-                    // as the result in that case. Unlike the overload without a device id, this
-                    // one never starts the data event loop.
+                    // as the result in that case. As in the overload without a device id, the
+                    // data event loop starts after a successful open.
                     nRet = mPosPrinter.OpenService(deviceId, (int)timeout, Application.Context);
                 }catch(Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation openService : ex = " + ex);
                 }
                 MPosDebug.WriteLine("PrinterImplementation openService : END");
+                if (nRet == (int)MPosResult.SUCCESS)
+                {
+                    enableDataEvent(true);
+                }
             }
             else
             {

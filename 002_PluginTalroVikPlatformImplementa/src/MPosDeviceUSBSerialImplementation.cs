@@ -9,8 +9,8 @@ using System.Runtime.CompilerServices;
 namespace Plugin.TalroVik.PlatformImplementations
 {
     /// <summary>
-    /// USB-serial counterpart of the scanner wrapper. No method here calls enableDataEvent, so
-    /// opening never starts the poll loop and dataEvent is never raised.
+    /// USB-serial counterpart of the scanner wrapper. A successful open starts the poll loop that
+    /// raises dataEvent, and closeService stops it.
     /// </summary>
     internal class MPosDeviceUSBSerialImplementation : Plugin.TalroVik.Abstractions.MPosControllerUSBSerial, Plugin.TalroVik.Abstractions.MPosControllerDevices
     {
@@ -67,6 +67,10 @@ namespace Plugin.TalroVik.PlatformImplementations
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + e);
                 }
                 MPosDebug.WriteLine("USBSerialImplementation openService : END");
+                if (result == 0)
+                {
+                    enableDataEvent(true);
+                }
             }
             else
             {
@@ -93,6 +97,11 @@ namespace Plugin.TalroVik.PlatformImplementations
                     MPosDebug.WriteLine("USBSerialImplementation openService : ex = " + e);
                 }
                 MPosDebug.WriteLine("USBSerialImplementation openService : END");
+
+                if (result == 0)
+                {
+                    enableDataEvent(true);
+                }
             }
             else
             {
@@ -102,8 +111,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Clears status subscribers before the native close. Nothing is cancelled first, because
-        /// no poll is ever started in this class.
+        /// Clears status subscribers and stops the poll before the native close.
         /// </summary>
         async public Task<int> closeService(UInt32 closeTimeout = 0)
         {
@@ -115,6 +123,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 statusUpdateEvent = null;
                 if (mPosUSBSerial != null)
                 {
+                    enableDataEvent(false);
                     result = mPosUSBSerial.CloseService((int)closeTimeout);
                 }
                 else
@@ -132,8 +141,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// async void and unreferenced within this class. If it is called, it stops any earlier
-        /// poll before starting a new one.
+        /// async void. It stops any earlier poll before starting a new one.
         /// </summary>
         async void enableDataEvent(bool enable)
         {
