@@ -109,68 +109,74 @@ public class BindingClassesTests
     }
 
     [Fact]
-    public void DeviceListAddsAndRemovesADevice()
+    public void DeviceListGivesBackWhatItKeepsUntilRemoved()
     {
-        Devices.ClearTranscript();
-        var list = new MPosDeviceList();
+        var list = MPosDeviceList.Instance!;
+        Assert.Same(list, MPosDeviceList.Instance);
+        list.RemoveAll();
+        var printer = new MPosControllerPrinter();
+        var scanner = new MPosControllerScanner();
 
-        Assert.Equal(0, list.Add(new MPosControllerPrinter()));
+        Assert.Equal(0, list.Add(printer));
+        Assert.Equal(0, list.Add(scanner));
+        Assert.Same(scanner, list.GetAt(1));
         Assert.Equal(0, list.Remove(0));
 
-        Assert.Equal(new[] { "MPosDeviceList.add(MPosControllerPrinter{})", "MPosDeviceList.remove(0)" }, Devices.Transcript.Skip(2));
+        Assert.Null(list.GetAt(0));
+        Assert.Equal(new Java.Lang.Object[] { scanner }, list.All);
+        list.RemoveAll();
+        Assert.Empty(list.All);
     }
 
     [Fact]
-    public void PrinterControlListRemovesAPrinterByAddress()
+    public void PrinterControlListIsOneSharedObject()
     {
         Devices.ClearTranscript();
+        var printers = PrinterControlList.Instance!;
 
-        Assert.Equal(0, new PrinterControlList().Remove("127.0.0.1"));
-
-        Assert.Equal("PrinterControlList.remove(\"127.0.0.1\")", Devices.Transcript.Last());
+        Assert.Same(printers, PrinterControlList.Instance);
+        Assert.Equal(0, printers.Remove("127.0.0.1"));
+        Assert.Equal("PrinterControlList.remove(\"127.0.0.1\")", Devices.Transcript.Single());
     }
 
     [Fact]
-    public void EscapeSequenceBuilderBuildsFromTextAndCodePage()
+    public void EscapeSequenceBuilderGivesTheTextInItsCodePage()
     {
-        Devices.ClearTranscript();
+        var builder = new EscapeSequenceBuilder();
 
-        new EscapeSequenceBuilder().Build("Hello", 437);
-
-        Assert.Equal("EscapeSequenceBuilder.build(\"Hello\", 437)", Devices.Transcript.Last());
+        Assert.Equal(new byte[] { 0x82, 0x74, 0xE1 }, builder.Build("\u00E9t\u00DF", 850));
+        Assert.Null(builder.Build("Hello", 12345));
     }
 
     [Fact]
-    public void SeedEncryptionSendsItsKeyAndDataArrays()
+    public void SeedEncryptionMeetsTheRfc4269TestVector()
     {
-        Devices.ClearTranscript();
-        int[] roundKey = { 1, 2, 3, 4 };
-        byte[] data = { 0x48, 0x69 }, output = { 0x00, 0x00 };
+        int[] roundKey = new int[32];
+        byte[] plain = Enumerable.Range(0, 16).Select(i => (byte)i).ToArray(), cipher = new byte[16], back = new byte[16];
 
-        SeedEncryption.SeedEncrypt(data, roundKey, output);
+        SeedEncryption.SeedRoundKey(roundKey, new byte[16]);
+        SeedEncryption.SeedEncrypt(plain, roundKey, cipher);
+        SeedEncryption.SeedDecrypt(cipher, roundKey, back);
 
-        Assert.Equal(new[] { 1, 2, 3, 4 }, roundKey);
-        Assert.Equal(new byte[][] { new byte[] { 0x48, 0x69 }, new byte[] { 0x00, 0x00 } }, new[] { data, output });
-        Assert.Equal("SeedEncryption.SeedEncrypt([48 69], [1, 2, 3, 4], [00 00])", Devices.Transcript.Single());
+        Assert.Equal(System.Convert.FromHexString("5EBAC6E0054E166819AFF1CC6D346CDB"), cipher);
+        Assert.Equal(plain, back);
     }
 
     [Fact]
-    public void SizeIsMadeWithItsWidthAndHeight()
+    public void SizesKeepTheirWidthAndHeight()
     {
-        Devices.ClearTranscript();
+        var size = new Size(800, 600);
+        var whole = new SizeF(3.25f, 1.75f).ToSize()!;
 
-        new Size(640, 480);
-
-        Assert.Equal("new Size(640, 480)", Devices.Transcript.Single());
+        Assert.Equal((800, 600), (size.Width, size.Height));
+        Assert.Equal((3, 1), (whole.Width, whole.Height));
     }
 
     [Fact]
-    public void SizeFIsMadeWithItsWidthAndHeightAndConverted()
+    public void LookupSetsHoldTheListedDevicesOfTheirInterface()
     {
-        Devices.ClearTranscript();
-
-        new SizeF(2.5f, 1.5f).ToSize();
-
-        Assert.Equal(new[] { "new SizeF(2.5, 1.5)", "SizeF.toSize()" }, Devices.Transcript);
+        Assert.Equal(new[] { "127.0.0.1", "127.0.0.2", "127.0.0.4", "127.0.0.5" },
+            MPosControllerLookup.EthernetDevicesList.Select(a => a.ToString()).OrderBy(a => a));
+        Assert.Empty(MPosControllerLookup.RefreshBleDevicesList());
     }
 }

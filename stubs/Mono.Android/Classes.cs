@@ -11,6 +11,15 @@ namespace Java.Lang
     {
     }
 
+    /// <summary>A java.lang.String where a char sequence is wanted: ToString() is its text.</summary>
+    [Register("java/lang/String", DoNotGenerateAcw = true)]
+    sealed class String : Object, ICharSequence
+    {
+        String(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public override string ToString() => (string?)JavaVM.ValueOf(Handle) ?? "";
+    }
+
     [Register("java/lang/Short", DoNotGenerateAcw = true)]
     public class Short : Object
     {

@@ -1,12 +1,16 @@
 // Stand-in for the device maker's Java SDK: what a call on a com/seltetec/... object does
 // (see README.md). setX stores field x, getX/isX answer it; every other call is a command, written
-// to the transcript and answered with success; a few device rules give other answers. It rebuilds
-// nothing of the SDK itself.
+// to the transcript and answered with success; a few device rules give other answers. The SDK's
+// plain classes, which talk to no device, do their own small work (sizes, lists, code pages, SEED).
 using System;
+using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
+using Org.BouncyCastle.Crypto.Engines;
+using Org.BouncyCastle.Crypto.Parameters;
 
 namespace StandIn
 {
@@ -15,11 +19,18 @@ namespace StandIn
         const string Ours = "com/seltetec/";
         const string Lookup = "com/seltetec/mpos/config/util/MPosControllerLookup";
         const string DeviceInfo = Lookup + "$MPosDeviceInfo";
+        const string Size = "com/seltetec/pdflib/util/Size";
         const long Fail = 1000, FailNoDevice = 1007, FailNoDeviceFound = 5000;
 
         /// <summary>Where each controller object connects (selectInterface), and what it is bound to (openService).</summary>
         static readonly Dictionary<IntPtr, (int Type, string? Address)> selected = new();
         static readonly Dictionary<IntPtr, Device> bound = new();
+
+        /// <summary>The one object of each class that getInstance() answers, and what each MPosDeviceList keeps (its index is the device id).</summary>
+        static readonly Dictionary<string, IntPtr> instances = new();
+        static readonly Dictionary<IntPtr, List<IntPtr>> kept = new();
+
+        static JavaSide() => Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
 
         /// <summary>A constructor: recorded as "new ClassName(args)".</summary>
         internal static void Construct(IntPtr self, object?[] args)
@@ -29,6 +40,11 @@ namespace StandIn
                 var className = JavaVM.ClassOf(self);
                 if (className.StartsWith(Ours, StringComparison.Ordinal))
                     Devices.Record($"new {Simple(className)}({FormatArguments(args)})");
+                if (className is Size or Size + "F")
+                {
+                    JavaVM.SetField(self, "width", args[0]);
+                    JavaVM.SetField(self, "height", args[1]);
+                }
             }
         }
 
@@ -56,6 +72,7 @@ namespace StandIn
                     LookupRule(className, name, args, ref answer);
                 else
                     DeviceRule(target, name, returns, args, ref answer);
+                PlainRule(target, className, name, args, ref answer);
                 return JavaVM.AsJava(answer, returns);
             }
         }
@@ -128,6 +145,75 @@ namespace StandIn
                     return;
                 case "requestPairing":
                     answer = DeviceList.All.Any(d => d.InterfaceType == 4 && d.DeviceName == Text(args[1])) ? 0L : FailNoDeviceFound;
+                    return;
+            }
+            var set = Regex.Match(name, "^(get|refresh)(Wifi|Ethernet|Bluetooth|Ble|USB)Devices?List$");
+            if (set.Success)
+                answer = DeviceSet(set.Groups[2].Value switch { "Wifi" => new[] { 1 }, "Ethernet" => new[] { 2 }, "Bluetooth" => new[] { 4 }, "Ble" => new[] { 8 }, _ => new[] { 16, 32 } });
+        }
+
+        /// <summary>The listed devices of those interface types as a Java set: Wi-Fi and Ethernet as their addresses, others as Bluetooth or USB devices holding name and address.</summary>
+        static IntPtr DeviceSet(int[] interfaceTypes) =>
+            JavaVM.NewValue("java/util/HashSet", DeviceList.All.Where(d => interfaceTypes.Contains(d.InterfaceType)).Select(d =>
+            {
+                if (d.InterfaceType is 1 or 2)
+                    return JavaVM.ToHandle(d.Address);
+                var device = JavaVM.NewObject(d.InterfaceType is 4 or 8 ? "android/bluetooth/BluetoothDevice" : "android/hardware/usb/UsbDevice");
+                JavaVM.SetField(device, "name", JavaVM.ToHandle(d.DeviceName));
+                JavaVM.SetField(device, "address", JavaVM.ToHandle(d.Address));
+                return device;
+            }).ToList());
+
+        /// <summary>The SDK's plain classes, which talk to no device, doing their own work.</summary>
+        static void PlainRule(IntPtr target, string className, string name, object?[] args, ref object? answer)
+        {
+            kept.TryGetValue(target, out var list);
+            switch (Simple(className) + "." + name)
+            {
+                case "MPosDeviceList.getInstance" or "PrinterControlList.getInstance":
+                    answer = instances.TryGetValue(className, out var one) ? one : instances[className] = JavaVM.NewObject(className);
+                    return;
+                case "SizeF.toSize":
+                    var size = JavaVM.NewObject(Size);
+                    JavaVM.SetField(size, "width", (int)JavaVM.ToDouble(JavaVM.GetField(target, "width")));
+                    JavaVM.SetField(size, "height", (int)JavaVM.ToDouble(JavaVM.GetField(target, "height")));
+                    answer = size;
+                    return;
+                case "MPosDeviceList.add":
+                    (list ??= kept[target] = new()).Add(JavaVM.ToHandle(args[0]));
+                    answer = 0L;
+                    return;
+                case "MPosDeviceList.getAt":
+                    var id = (int)JavaVM.ToInt64(args[0]);
+                    answer = list != null && id >= 0 && id < list.Count ? list[id] : IntPtr.Zero;
+                    return;
+                case "MPosDeviceList.remove" when list != null && JavaVM.ToInt64(args[0]) is var removed && removed >= 0 && removed < list.Count:
+                    list[(int)removed] = IntPtr.Zero;
+                    return;
+                case "MPosDeviceList.removeAll":
+                    list?.Clear();
+                    return;
+                case "MPosDeviceList.getAll":
+                    answer = JavaVM.NewValue("java/util/HashSet", (list ?? new()).Where(h => h != IntPtr.Zero).ToList());
+                    return;
+                case "EscapeSequenceBuilder.build":
+                    try { answer = Text(args[0]) is { } text ? Encoding.GetEncoding((int)JavaVM.ToInt64(args[1])).GetBytes(text) : null; }
+                    catch (Exception e) when (e is ArgumentException or NotSupportedException) { answer = null; }
+                    return;
+                case "SeedEncryption.SeedRoundKey":
+                    var roundKey = (int[])JavaVM.ValueOf(JavaVM.ToHandle(args[0]))!;
+                    var userKey = (byte[])JavaVM.ValueOf(JavaVM.ToHandle(args[1]))!;
+                    for (int i = 0; i < 4; i++)
+                        roundKey[i] = BinaryPrimitives.ReadInt32BigEndian(userKey.AsSpan(4 * i));
+                    return;
+                case "SeedEncryption.SeedEncrypt" or "SeedEncryption.SeedDecrypt":
+                    var key = new byte[16];
+                    var rounds = (int[])JavaVM.ValueOf(JavaVM.ToHandle(args[1]))!;
+                    for (int i = 0; i < 4; i++)
+                        BinaryPrimitives.WriteInt32BigEndian(key.AsSpan(4 * i), rounds[i]);
+                    var seed = new SeedEngine();
+                    seed.Init(name == "SeedEncrypt", new KeyParameter(key));
+                    seed.ProcessBlock((byte[])JavaVM.ValueOf(JavaVM.ToHandle(args[0]))!, 0, (byte[])JavaVM.ValueOf(JavaVM.ToHandle(args[2]))!, 0);
                     return;
             }
         }
