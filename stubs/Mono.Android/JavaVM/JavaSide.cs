@@ -187,8 +187,10 @@ namespace StandIn
                     var id = (int)JavaVM.ToInt64(args[0]);
                     answer = list != null && id >= 0 && id < list.Count ? list[id] : IntPtr.Zero;
                     return;
-                case "MPosDeviceList.remove" when list != null && JavaVM.ToInt64(args[0]) is var removed && removed >= 0 && removed < list.Count:
-                    list[(int)removed] = IntPtr.Zero;
+                case "MPosDeviceList.remove":
+                    var removed = (int)JavaVM.ToInt64(args[0]);
+                    if (list != null && removed >= 0 && removed < list.Count)
+                        list[removed] = IntPtr.Zero;
                     return;
                 case "MPosDeviceList.removeAll":
                     list?.Clear();
@@ -201,19 +203,16 @@ namespace StandIn
                     catch (Exception e) when (e is ArgumentException or NotSupportedException) { answer = null; }
                     return;
                 case "SeedEncryption.SeedRoundKey":
-                    var roundKey = (int[])JavaVM.ValueOf(JavaVM.ToHandle(args[0]))!;
-                    var userKey = (byte[])JavaVM.ValueOf(JavaVM.ToHandle(args[1]))!;
                     for (int i = 0; i < 4; i++)
-                        roundKey[i] = BinaryPrimitives.ReadInt32BigEndian(userKey.AsSpan(4 * i));
+                        ArrayOf<int[]>(args[0])[i] = BinaryPrimitives.ReadInt32BigEndian(ArrayOf<byte[]>(args[1]).AsSpan(4 * i));
                     return;
                 case "SeedEncryption.SeedEncrypt" or "SeedEncryption.SeedDecrypt":
                     var key = new byte[16];
-                    var rounds = (int[])JavaVM.ValueOf(JavaVM.ToHandle(args[1]))!;
                     for (int i = 0; i < 4; i++)
-                        BinaryPrimitives.WriteInt32BigEndian(key.AsSpan(4 * i), rounds[i]);
+                        BinaryPrimitives.WriteInt32BigEndian(key.AsSpan(4 * i), ArrayOf<int[]>(args[1])[i]);
                     var seed = new SeedEngine();
                     seed.Init(name == "SeedEncrypt", new KeyParameter(key));
-                    seed.ProcessBlock((byte[])JavaVM.ValueOf(JavaVM.ToHandle(args[0]))!, 0, (byte[])JavaVM.ValueOf(JavaVM.ToHandle(args[2]))!, 0);
+                    seed.ProcessBlock(ArrayOf<byte[]>(args[0]), 0, ArrayOf<byte[]>(args[2]), 0);
                     return;
             }
         }
@@ -236,6 +235,9 @@ namespace StandIn
         }
 
         static string? Text(object? handle) => (string?)JavaVM.ValueOf(JavaVM.ToHandle(handle));
+
+        /// <summary>The Java array itself, so what a method writes into it is copied back to the caller.</summary>
+        static T ArrayOf<T>(object? handle) where T : class => (T)JavaVM.ValueOf(JavaVM.ToHandle(handle))!;
 
         // ---- the transcript's form of values ----
 
