@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Plugin.TalroVik.Abstractions;
 using Plugin.TalroVik.PlatformImplementations;
@@ -23,18 +24,38 @@ public class DeviceTests
         ClearHub();
         var device = await Setup.Open<MPosControllerDevices>(type, Hub);
         var arrived = new TaskCompletionSource<byte[]>();
-        device.dataEvent += bytes => arrived.TrySetResult(bytes);
+        var handled = false;
+        device.dataEvent += bytes => { arrived.TrySetResult(bytes); Thread.Sleep(300); handled = true; };
 
         Devices.Send(Hub, new byte[] { 0x12, 0x34, 0x0D });
         Assert.Equal(new byte[] { 0x12, 0x34, 0x0D }, Setup.Arrived(arrived));
 
         Assert.Equal(0, await device.closeService());
+        Assert.True(handled, "closeService returned while the poll was still raising dataEvent");
         var late = new TaskCompletionSource<byte[]>();
         device.dataEvent += bytes => late.TrySetResult(bytes);
         Devices.Send(Hub, new byte[] { 0x56 });
         await Assert.ThrowsAsync<TimeoutException>(() => late.Task.WaitAsync(TimeSpan.FromSeconds(1.5)));
         Assert.Equal(new[] { $"{javaClass}.openService(Context{{}})", $"{javaClass}.closeService(0)" },
             Devices.Transcript.Where(l => l.Contains("Service(")));
+    }
+
+    [Theory]
+    [InlineData(MPosDeviceType.DEVICE_SCANNER)]
+    [InlineData(MPosDeviceType.DEVICE_USBSERIAL)]
+    public async Task DataSentBeforeAnyoneListensLeavesDataEventWorking(MPosDeviceType type)
+    {
+        ClearHub();
+        var device = await Setup.Open<MPosControllerDevices>(type, Hub);
+        Devices.Send(Hub, new byte[] { 0x01 });
+        await Task.Delay(2500);
+
+        var arrived = new TaskCompletionSource<byte[]>();
+        device.dataEvent += bytes => arrived.TrySetResult(bytes);
+        Devices.Send(Hub, new byte[] { 0x02 });
+
+        Assert.Equal(new byte[] { 0x02 }, Setup.Arrived(arrived));
+        Assert.Equal(0, await device.closeService());
     }
 
     [Fact]

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Plugin.TalroVik.Abstractions;
 using Plugin.TalroVik.PlatformImplementations;
@@ -24,13 +25,15 @@ public class LabelPrinterTests
         Devices.ClearTranscript();
         var printer = await Open();
         var arrived = new TaskCompletionSource<byte[]>();
-        printer.dataEvent += data => arrived.TrySetResult(data);
+        var handled = false;
+        printer.dataEvent += data => { arrived.TrySetResult(data); Thread.Sleep(300); handled = true; };
 
         Devices.Send(Address, new byte[] { 0x10, 0x04 });
 
         Assert.Equal(new byte[] { 0x10, 0x04 }, Setup.Arrived(arrived));
         Assert.True(printer.isOpen());
         Assert.Equal(0, await printer.closeService());
+        Assert.True(handled, "closeService returned while the poll was still raising dataEvent");
         Assert.False(printer.isOpen());
         Assert.Equal(new[]
         {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Plugin.TalroVik.Abstractions;
 using Plugin.TalroVik.PlatformImplementations;
@@ -320,12 +321,14 @@ public class ReceiptPrinterTests
         Devices.ClearTranscript();
         var printer = await Open();
         var data = new TaskCompletionSource<byte[]>();
-        printer.dataEvent += d => data.TrySetResult(d);
+        var handled = false;
+        printer.dataEvent += d => { data.TrySetResult(d); Thread.Sleep(300); handled = true; };
 
         Devices.Send(Address, new byte[] { 0x10, 0x04, 0x01 });
 
         Assert.Equal(new byte[] { 0x10, 0x04, 0x01 }, Setup.Arrived(data));
         await printer.closeService();
+        Assert.True(handled, "closeService returned while the poll was still raising dataEvent");
 
         var byId = (MPosControllerPrinter)MPosDeviceFactory.Current.createDevice(MPosDeviceType.DEVICE_PRINTER);
         byId.selectInterface((int)MPosInterfaceType.LAN, Address);

@@ -47,6 +47,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("BCDImplementation openService : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("BCDImplementation openService : END");
             }
@@ -70,6 +71,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("BCDImplementation openService : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("BCDImplementation openService : END");
             }
@@ -99,6 +101,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception e)
             {
                 MPosDebug.WriteLine("BCDImplementation CloseService : ex = " + e.Message);
+                result = 1000;
             }
 
             MPosDebug.WriteLine("BCDImplementation CloseService : END");

@@ -47,6 +47,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("ConfigImplementation openService : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("ConfigImplementation openService : END");
             }
@@ -70,6 +71,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("ConfigImplementation openService : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("ConfigImplementation openService : END");
             }
@@ -99,6 +101,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception e)
             {
                 MPosDebug.WriteLine("ConfigImplementation CloseService : ex = " + e.Message);
+                result = 1000;
             }
 
             MPosDebug.WriteLine("ConfigImplementation CloseService : END");

@@ -58,8 +58,8 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Opens by device id. Any exception from the native call is logged and swallowed, so the
-        /// caller gets 0 in that case, the same value the open checks treat as success elsewhere.
+        /// Opens by device id. Any exception from the native call is logged and swallowed, and
+        /// the caller gets 1000.
         /// </summary>
         public async System.Threading.Tasks.Task<int> openService(int deviceId, uint timeout = 10)
         {
@@ -78,6 +78,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
+                    status = 1000;
                 }
 
                 MPosDebug.WriteLine("DallaskeyImplementation openService : END");
@@ -111,6 +112,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("DallaskeyImplementation openService : ex = " + ex);
+                    status = 1000;
                 }
 
                 MPosDebug.WriteLine("DallaskeyImplementation openService : END");
@@ -149,6 +151,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("DallaskeyImplementation CloseService : ex = " + ex.Message);
+                status = 1000;
             }
 
             MPosDebug.WriteLine("DallaskeyImplementation CloseService : END");

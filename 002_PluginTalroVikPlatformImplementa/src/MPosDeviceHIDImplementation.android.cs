@@ -58,8 +58,8 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// The polling loop starts only when the native open returns 0. An exception also leaves
-        /// status at 0, so polling can start on a device that did not open.
+        /// The polling loop starts only when the native open returns 0. An exception returns
+        /// 1000 and starts no polling.
         /// </summary>
         public async System.Threading.Tasks.Task<int> openService(
                        int deviceId,
@@ -79,6 +79,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
+                    status = 1000;
                 }
 
                 MPosDebug.WriteLine("HIDImplementation openService : END");
@@ -115,6 +116,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("HIDImplementation openService : ex = " + ex);
+                    status = 1000;
                 }
 
                 MPosDebug.WriteLine("HIDImplementation openService : END");
@@ -147,11 +149,8 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (mPosHID != null)
                 {
 
-                    status = mPosHID.CloseService((int)closeTimeout);
-
-                    // The poller is stopped only after CloseService returns. If that call throws,
-                    // the catch skips this line and polling keeps running.
                     enableDataEvent(false);
+                    status = mPosHID.CloseService((int)closeTimeout);
                 }
                 else
                 {
@@ -162,6 +161,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("HIDImplementation CloseService : ex = " + ex.Message);
+                status = 1000;
             }
 
             MPosDebug.WriteLine("HIDImplementation CloseService : END");
@@ -194,7 +194,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 // cancel that nulls the field before the task starts can make it throw.
                 _dataEventTask = System.Threading.Tasks.Task.Run(() =>
                 {
-                    PrinterdataEventTask(_dataEventCts.Token);
+                    return PrinterdataEventTask(_dataEventCts.Token);
                 });
             }
         }
@@ -215,8 +215,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
                 if (_dataEventTask != null)
                 {
-                    // The task wraps an async void call, so it finishes once the loop reaches its
-                    // first await; this wait does not wait for the loop to end.
+                    // The task is the loop's own, so this waits for the loop to end.
                     _dataEventTask.Wait();
                 }
             }
@@ -235,11 +234,10 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Checks the token only after each one-second delay and read. A cancelled loop may
-        /// therefore run one more cycle and raise one more dataEvent. Exceptions end the loop for
-        /// good.
+        /// Reads once a second until cancelled; a cancel during the delay ends it at once.
+        /// Exceptions end the loop for good.
         /// </summary>
-        private async void PrinterdataEventTask(System.Threading.CancellationToken token)
+        private async System.Threading.Tasks.Task PrinterdataEventTask(System.Threading.CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceHIDImplementation dataEvent : START");
 
@@ -247,9 +245,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             {
                 do
                 {
-                    // The token is not passed to Delay, so cancellation is seen at most about 1000
-                    // ms later.
-                    await System.Threading.Tasks.Task.Delay(1000);
+                    await System.Threading.Tasks.Task.Delay(1000, token);
 
                     byte[] data = await getOccuredData();
 

@@ -64,8 +64,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         /// <summary>
         /// Opens a given device with a timeout and starts polling for printer data only when the
-        /// open returns SUCCESS. If the native call throws, the exception is only logged and ret
-        /// keeps its initial 0.
+        /// open returns SUCCESS. If the native call throws, the exception is logged and 1000 is
+        /// returned.
         /// </summary>
         public async Task<int> openService(int deviceId, uint timeout = 10)
         {
@@ -84,6 +84,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex.ToString());
+                    ret = 1000;
                 }
 
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
@@ -121,6 +122,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex.ToString());
+                    ret = 1000;
                 }
 
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
@@ -169,6 +171,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             {
 
                 MPosDebug.WriteLine("LabelPrinterImplementation CloseService : ex = " + ex.Message);
+                ret = 1000;
             }
 
             MPosDebug.WriteLine("LabelPrinterImplementation CloseService : END");
@@ -205,7 +208,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 				_dataEventCts = new CancellationTokenSource();
                 _dataEventTask = Task.Run(() =>
                 {
-                    PrinterdataEventTask(_dataEventCts.Token);
+                    return PrinterdataEventTask(_dataEventCts.Token);
 
                 });
 
@@ -255,7 +258,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 		/// Polls the printer for returned data about once per second until cancelled. Any exception
 		/// ends the loop.
 		/// </summary>
-		private async void PrinterdataEventTask(CancellationToken token)
+		private async Task PrinterdataEventTask(CancellationToken token)
         {
 
             MPosDebug.WriteLine("LabelPrinterImplementation dataEvent : START");
@@ -266,7 +269,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 				{
 					// The one-second delay comes before each read, so the first read happens one
 					// second after the poll starts.
-					await Task.Delay(1000);
+					await Task.Delay(1000, token);
 
 					byte[] data = await getOccuredData();
 					if (data != null)

@@ -64,13 +64,14 @@ namespace Plugin.TalroVik.PlatformImplementations
             {
                 try
                 {
-                    // Any exception thrown here is logged and not passed on, so the caller gets 0
-                    // as the result in that case. As in the overload without a device id, the
+                    // Any exception thrown here is logged and not passed on, so the caller gets
+                    // 1000 as the result in that case. As in the overload without a device id, the
                     // data event loop starts after a successful open.
                     nRet = mPosPrinter.OpenService(deviceId, (int)timeout, Application.Context);
                 }catch(Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation openService : ex = " + ex);
+                    nRet = 1000;
                 }
                 MPosDebug.WriteLine("PrinterImplementation openService : END");
                 if (nRet == (int)MPosResult.SUCCESS)
@@ -95,13 +96,14 @@ namespace Plugin.TalroVik.PlatformImplementations
             {
                 try
                 {
-                    // This overload ignores its timeout argument. If opening throws, nRet stays 0;
-                    // if that equals SUCCESS, the data event loop below still starts.
+                    // This overload ignores its timeout argument. If opening throws, 1000 is
+                    // returned and the data event loop below does not start.
                     nRet = mPosPrinter.OpenService(Application.Context);
                 }
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("PrinterImplementation openService : ex = " +ex);
+                    nRet = 1000;
                 }
                 MPosDebug.WriteLine("PrinterImplementation openService : END");
                 // The data event loop polls the open link, so it is started only after a
@@ -148,6 +150,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 // before the port was touched.
                 enableDataEvent(true);
                 MPosDebug.WriteLine("PrinterImplementation CloseService : ex = " + ex.Message);
+                nRet = 1000;
             }
             MPosDebug.WriteLine("PrinterImplementation CloseService : END");
             return (int)nRet;
@@ -175,7 +178,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 // the task.
                 _dataEventTask = Task.Run(() =>
                 {
-                    PrinterdataEventTask(_dataEventCts.Token);
+                    return PrinterdataEventTask(_dataEventCts.Token);
                 });
             }
         }
@@ -188,9 +191,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (_dataEventCts != null)
                     _dataEventCts.Cancel();
 
-                // Wait covers only the Task.Run wrapper. PrinterdataEventTask is async void and
-                // returns at its first await, so the loop itself may still be running after this
-                // call returns. The loop stops once it sees the cancelled token.
+                // Task.Run hands back the loop's own task, so this waits until the loop has ended.
                 if (_dataEventTask != null)
                     _dataEventTask.Wait();
             }
@@ -207,20 +208,17 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Polls about once a second and forwards only non-empty buffers. The token is checked
-        /// after each pass, so a cancel that arrives mid-delay still lets one more read and
-        /// dispatch happen.
+        /// Polls about once a second and forwards only non-empty buffers. A cancel that arrives
+        /// mid-delay ends the loop without another read.
         /// </summary>
-        private async void PrinterdataEventTask(CancellationToken token)
+        private async Task PrinterdataEventTask(CancellationToken token)
         {
             MPosDebug.WriteLine("PrinterImplementation dataEvent : START");
             try
             {
                 do
                 {
-                    // There is no token on this delay, so cancelling takes up to one more second
-                    // to be noticed.
-                    await Task.Delay(1000);
+                    await Task.Delay(1000, token);
                     byte[] dataBuffer = await getOccuredData();
 
                     if (dataBuffer != null)
@@ -794,19 +792,18 @@ namespace Plugin.TalroVik.PlatformImplementations
             if(nRet == (int)MPosResult.SUCCESS && enable == true)
             {
                 this._statusEventCts = new CancellationTokenSource();
-                // LongRunning asks for a dedicated thread. However, PrinterStatusTask is async
-                // void, so this task finishes at the loop's first await, and Wait in
-                // CancelPrinterStatusTask does not wait for the loop to end. The closure reads
+                // LongRunning asks for a dedicated thread. Unwrap gives the loop's own task, so
+                // Wait in CancelPrinterStatusTask waits for the loop to end. The closure reads
                 // _statusEventCts when the task runs, and that field may already be null by then.
                 this._statusTask = Task.Factory.StartNew(() =>
                 {
                     // AsbEnable is set only once the task body actually runs, not when asbEnable
                     // returns.
                     AsbEnable = true;
-                    PrinterStatusTask(this._statusEventCts.Token);
+                    return PrinterStatusTask(this._statusEventCts.Token);
                }, this._statusEventCts.Token,
                  TaskCreationOptions.LongRunning,
-                    TaskScheduler.Default);
+                    TaskScheduler.Default).Unwrap();
             }
             MPosDebug.WriteLine("PrinterImplementation asbEnable : END");
             return (int)nRet;
@@ -842,7 +839,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// <summary>
         /// Printer resident status update task
         /// </summary>
-        private async void PrinterStatusTask(CancellationToken token)
+        private async Task PrinterStatusTask(CancellationToken token)
         {
             MPosDebug.WriteLine("PrinterImplementation printerStatusTask : START");
             // The first value read is always reported once, even if nothing changes afterwards.
@@ -859,7 +856,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                     // Polls every 10 ms. If there are no subscribers, changes are not recorded, so
                     // the first subscriber gets the next change compared with the last value that
                     // was reported.
-                    await Task.Delay(10);
+                    await Task.Delay(10, token);
                     long nRet = mPosPrinter.AutoStatusBack;
 
                     if (statusUpdateEvent != null && nRet != oldStatus && !token.IsCancellationRequested)
@@ -899,6 +896,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("PrinterImplementation checkPrinterStatus : ex = " + ex.Message);
+                nRet = (long)Plugin.TalroVik.aOS.MposStatus.Fail;
             }
             return (uint)nRet;
         }
@@ -920,6 +918,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("PrinterImplementation checkBattStatus : ex = " + ex.Message);
+                nRet = (long)Plugin.TalroVik.aOS.MposStatus.Fail;
             }
             return (uint)nRet;
         }

@@ -61,6 +61,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("ScaleImplementation openService : ex = " + ex);
+                    status = 1000;
                 }
 
                 MPosDebug.WriteLine("ScaleImplementation openService : END");
@@ -94,6 +95,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("ScaleImplementation openService : ex = " + ex);
+                    status = 1000;
                 }
 
                 MPosDebug.WriteLine("ScaleImplementation openService : END");
@@ -124,9 +126,8 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (mPosScale != null)
                 {
 
-                    status = mPosScale.CloseService((int)closeTimeout);
-
                     enableDataEvent(false);
+                    status = mPosScale.CloseService((int)closeTimeout);
                 }
                 else
                 {
@@ -137,6 +138,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("ScaleImplementation CloseService : ex = " + ex.Message);
+                status = 1000;
             }
 
             MPosDebug.WriteLine("ScaleImplementation CloseService : END");
@@ -163,7 +165,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 _dataEventCts = new System.Threading.CancellationTokenSource();
                 _dataEventTask = System.Threading.Tasks.Task.Run(() =>
                 {
-                    PrinterdataEventTask(_dataEventCts.Token);
+                    return PrinterdataEventTask(_dataEventCts.Token);
                 });
             }
         }
@@ -197,7 +199,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             MPosDebug.WriteLine("MPosDeviceScaleImplementation CancelPrinterdataEventTask : END");
         }
 
-        private async void PrinterdataEventTask(System.Threading.CancellationToken token)
+        private async System.Threading.Tasks.Task PrinterdataEventTask(System.Threading.CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceScaleImplementation dataEvent : START");
 
@@ -205,7 +207,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             {
                 do
                 {
-                    await System.Threading.Tasks.Task.Delay(1000);
+                    await System.Threading.Tasks.Task.Delay(1000, token);
 
                     byte[] data = await getOccuredData();
 

@@ -52,8 +52,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         /// <summary>
         /// Opens the device with the given id, passing the timeout to the native call as an int.
-        /// The data poll starts only when the native result is 0. An exception is logged and leaves
-        /// result at 0, so a thrown open also starts polling and returns 0.
+        /// The data poll starts only when the native result is 0. An exception is logged and
+        /// returns 1000, and no poll starts.
         /// </summary>
         async public Task<int> openService(int deviceId, UInt32 timeout = 10)
         {
@@ -69,6 +69,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("ScannerImplementation openService : END");
                 if (result == 0)
@@ -100,6 +101,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("ScannerImplementation openService : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("ScannerImplementation openService : END");
 
@@ -117,8 +119,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         /// <summary>
         /// Clears statusUpdateEvent subscribers and stops the poll before the native close, so no
-        /// poll is left calling into a closed controller. The wait is unbounded while the loop
-        /// sleeps its one-second delay.
+        /// poll is left calling into a closed controller.
         /// </summary>
         async public Task<int> closeService(UInt32 closeTimeout = 0)
         {
@@ -142,6 +143,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception e)
             {
                 MPosDebug.WriteLine("ScannerImplementation CloseService : ex = " + e.Message);
+                result = 1000;
             }
         
             MPosDebug.WriteLine("ScannerImplementation CloseService : END");
@@ -186,9 +188,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (_dataEventCts != null)
                     _dataEventCts.Cancel();
 
-                // Task.Run returns the inner task here, because an async void delegate produces no
-                // task of its own. The wait covers that wrapper and may not cover the whole async
-                // loop.
+                // Task.Run returns the loop's own task, so the wait lasts until the loop has ended.
                 if (_dataEventTask != null)
                     _dataEventTask.Wait();
             }
@@ -206,28 +206,24 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Loops every second until cancelled, and cancellation is checked only after a poll. A
-        /// poll can therefore still fire one delay after Cancel. An exception, including one from a
-        /// handler, ends the loop for good, and nothing restarts it.
+        /// Loops every second until cancelled; a Cancel during the delay ends it without another
+        /// poll. An exception, including one from a handler, ends the loop for good, and nothing
+        /// restarts it.
         /// </summary>
-        async void PrinterdataEventTask(CancellationToken token)
+        async Task PrinterdataEventTask(CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceScannerImplementation dataEvent : START");
             try
             {
                 do
                 {
-                    // The delay is not given the token, so cancellation waits out the current
-                    // second.
-                    await Task.Delay(1000);
+                    await Task.Delay(1000, token);
 
                     byte[] bytes = await getOccuredData();
                     
                     if (bytes is not null)
                     {
-                        // Raises the event with no subscriber check. With no handler this throws a
-                        // NullReferenceException, which the catch swallows, stopping polling.
-                        dataEvent(bytes);
+                        dataEvent?.Invoke(bytes);
                     }
 
                 } while (!token.IsCancellationRequested);

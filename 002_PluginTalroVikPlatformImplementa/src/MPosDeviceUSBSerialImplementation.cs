@@ -50,7 +50,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         /// <summary>
         /// Opens by device id with the timeout cast to int. A thrown exception is logged and
-        /// returns 0, the same value as a native result of 0.
+        /// returns 1000.
         /// </summary>
         async public Task<int> openService(int deviceId, UInt32 timeout = 10)
         {
@@ -65,6 +65,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("USBSerialImplementation openService : END");
                 if (result == 0)
@@ -95,6 +96,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("USBSerialImplementation openService : ex = " + e);
+                    result = 1000;
                 }
                 MPosDebug.WriteLine("USBSerialImplementation openService : END");
 
@@ -134,6 +136,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception e)
             {
                 MPosDebug.WriteLine("USBSerialImplementation CloseService : ex = " + e.Message);
+                result = 1000;
             }
 
             MPosDebug.WriteLine("USBSerialImplementation CloseService : END");
@@ -164,8 +167,8 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Cancels, then blocks on the wrapper task. The fields are cleared in finally whatever
-        /// happens.
+        /// Cancels, then blocks until the loop has ended. The fields are cleared in finally
+        /// whatever happens.
         /// </summary>
         void CancelPrinterdataEventTask()
         {
@@ -193,24 +196,23 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Polls once a second until cancellation, which is checked only after each poll. Any
-        /// exception ends the loop for good.
+        /// Polls once a second until cancellation, which also cuts the delay short. Any exception
+        /// ends the loop for good.
         /// </summary>
-        async void PrinterdataEventTask(CancellationToken token)
+        async Task PrinterdataEventTask(CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation dataEvent : START");
             try
             {
                 do
                 {
-                    await Task.Delay(1000);
+                    await Task.Delay(1000, token);
 
                     byte[] bytes = await getOccuredData();
 
                     if (bytes is not null)
                     {
-                        // With no subscriber this throws, and the catch then ends polling.
-                        dataEvent(bytes);
+                        dataEvent?.Invoke(bytes);
                     }
 
                 } while (!token.IsCancellationRequested);
