@@ -19,18 +19,22 @@ public class DeviceTests
     [InlineData(MPosDeviceType.DEVICE_NFC, "MPosControllerNFC")]
     [InlineData(MPosDeviceType.DEVICE_SCALE, "MPosControllerScale")]
     [InlineData(MPosDeviceType.DEVICE_USBSERIAL, "MPosControllerUSBSerial")]
-    public async Task WhatTheDeviceSendsReachesDataEventUntilClosed(MPosDeviceType type, string javaClass)
+    [InlineData(MPosDeviceType.DEVICE_USBSERIAL, "MPosControllerUSBSerial", true)]
+    public async Task WhatTheDeviceSendsReachesDataEventUntilClosed(MPosDeviceType type, string javaClass, bool closedByTheHandler = false)
     {
         ClearHub();
         var device = await Setup.Open<MPosControllerDevices>(type, Hub);
         var arrived = new TaskCompletionSource<byte[]>();
         var handled = false;
         device.dataEvent += bytes => { arrived.TrySetResult(bytes); Thread.Sleep(300); handled = true; };
+        var closed = new TaskCompletionSource<int>();
+        if (closedByTheHandler)
+            device.dataEvent += async bytes => closed.TrySetResult(await device.closeService());
 
         Devices.Send(Hub, new byte[] { 0x12, 0x34, 0x0D });
         Assert.Equal(new byte[] { 0x12, 0x34, 0x0D }, Setup.Arrived(arrived));
 
-        Assert.Equal(0, await device.closeService());
+        Assert.Equal(0, closedByTheHandler ? Setup.Arrived(closed) : await device.closeService());
         Assert.True(handled, "closeService returned while the poll was still raising dataEvent");
         var late = new TaskCompletionSource<byte[]>();
         device.dataEvent += bytes => late.TrySetResult(bytes);

@@ -32,6 +32,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         private System.Threading.Tasks.Task _dataEventTask;
         private System.Threading.CancellationTokenSource _dataEventCts;
+        // Held while the loop raises dataEvent, so a close from inside a handler does not wait on its own loop.
+        private readonly object _dataEventLock = new object();
 
         public event Action<uint> statusUpdateEvent;
         public event Action<byte[]> dataEvent;
@@ -172,7 +174,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         /// <summary>
         /// async void with no await, so it runs to the end synchronously. Any earlier poller is
-        /// always cancelled and waited on first, so at most one loop runs per instance.
+        /// always cancelled first and, outside its own handlers, waited on.
         /// </summary>
         private async void enableDataEvent(bool enable)
         {
@@ -200,8 +202,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Blocks the calling thread until the polling task ends. Both fields are always reset,
-        /// even if cancel or wait throws.
+        /// Blocks the calling thread until the polling task ends, unless called from a dataEvent
+        /// handler: that loop ends once the handler returns. Both fields are always reset, even if
+        /// cancel or wait throws.
         /// </summary>
         private void CancelPrinterdataEventTask()
         {
@@ -213,7 +216,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                     _dataEventCts.Cancel();
                 }
 
-                if (_dataEventTask != null)
+                if (_dataEventTask != null && !System.Threading.Monitor.IsEntered(_dataEventLock))
                 {
                     // The task is the loop's own, so this waits for the loop to end.
                     _dataEventTask.Wait();
@@ -253,7 +256,8 @@ namespace Plugin.TalroVik.PlatformImplementations
                     {
                         // Handlers run on a thread-pool thread, not the UI thread. An exception
                         // from a handler stops polling.
-                        dataEvent?.Invoke(data);
+                        lock (_dataEventLock)
+                            dataEvent?.Invoke(data);
                     }
 
                 } while (token.IsCancellationRequested == false);

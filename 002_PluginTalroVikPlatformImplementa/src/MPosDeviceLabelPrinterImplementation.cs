@@ -17,6 +17,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         Task _dataEventTask; // dataEvent Task
         CancellationTokenSource _dataEventCts; // CancellationTokenSource of  dataEvent Task
+        readonly object _dataEventLock = new object(); // held while the loop raises dataEvent, so a close from a handler does not wait on its own loop
 
         public Com.Seltetec.Mpos.MPosControllerLabelPrinter mPosLabelPrinter;
 
@@ -156,8 +157,9 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (mPosLabelPrinter != null)
                 {
 
-                    // The data poll is cancelled and awaited before CloseService, so the loop
-                    // stops reading from the printer before the connection goes away.
+                    // The data poll is cancelled and, outside its handlers, awaited before
+                    // CloseService, so the loop stops reading from the printer before the
+                    // connection goes away.
                     enableDataEvent(false);
 
                     ret = mPosLabelPrinter.CloseService((int)closeTimeout);
@@ -216,7 +218,8 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
 		/// <summary>
-		/// Cancels the poll and blocks until its task finishes. Both fields are cleared in finally,
+		/// Cancels the poll and blocks until its task finishes, unless called from a dataEvent
+		/// handler: that loop ends once the handler returns. Both fields are cleared in finally,
 		/// so even a failed wait leaves a clean state for the next start.
 		/// </summary>
 		private void CancelPrinterdataEventTask()
@@ -231,7 +234,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 					_dataEventCts.Cancel();
                 }
 
-				if (_dataEventTask != null)
+				if (_dataEventTask != null && !Monitor.IsEntered(_dataEventLock))
 				{
 					_dataEventTask.Wait();
                 }
@@ -275,7 +278,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 					if (data != null)
 					{
 						if (dataEvent != null)
-							dataEvent(data);
+							lock (_dataEventLock)
+								dataEvent(data);
 					}
 
 				} while (!token.IsCancellationRequested);

@@ -23,6 +23,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         private System.Threading.Tasks.Task _dataEventTask;
         private System.Threading.CancellationTokenSource _dataEventCts;
+        // Held while the loop raises dataEvent, so a close from inside a handler does not wait on its own loop.
+        private readonly object _dataEventLock = new object();
 
         public event Action<uint> statusUpdateEvent;
         public event Action<byte[]> dataEvent;
@@ -180,7 +182,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                     _dataEventCts.Cancel();
                 }
 
-                if (_dataEventTask != null)
+                if (_dataEventTask != null && !System.Threading.Monitor.IsEntered(_dataEventLock))
                 {
                     _dataEventTask.Wait();
                 }
@@ -213,7 +215,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
                     if (data != null && data.Length > 0)
                     {
-                        dataEvent?.Invoke(data);
+                        lock (_dataEventLock)
+                            dataEvent?.Invoke(data);
                     }
 
                 } while (token.IsCancellationRequested == false);

@@ -21,6 +21,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         private CancellationTokenSource _statusEventCts;
         private Task _dataEventTask;
         private CancellationTokenSource _dataEventCts;
+        // Held while a loop raises its event, so a close from inside a handler does not wait on its own loop.
+        private readonly object _statusEventLock = new object();
+        private readonly object _dataEventLock = new object();
         
         public Com.Seltetec.Mpos.MPosControllerPrinter mPosPrinter;
         public int TextEncoding { get; private set; }
@@ -191,8 +194,9 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (_dataEventCts != null)
                     _dataEventCts.Cancel();
 
-                // Task.Run hands back the loop's own task, so this waits until the loop has ended.
-                if (_dataEventTask != null)
+                // Task.Run hands back the loop's own task, so this waits until the loop has ended;
+                // from a dataEvent handler it does not, and the loop ends once the handler returns.
+                if (_dataEventTask != null && !Monitor.IsEntered(_dataEventLock))
                     _dataEventTask.Wait();
             }
             catch (Exception ex)
@@ -222,7 +226,8 @@ namespace Plugin.TalroVik.PlatformImplementations
                     byte[] dataBuffer = await getOccuredData();
 
                     if (dataBuffer != null)
-                        dataEvent?.Invoke(dataBuffer);
+                        lock (_dataEventLock)
+                            dataEvent?.Invoke(dataBuffer);
 
                 } while (!token.IsCancellationRequested);
 
@@ -793,8 +798,9 @@ namespace Plugin.TalroVik.PlatformImplementations
             {
                 this._statusEventCts = new CancellationTokenSource();
                 // LongRunning asks for a dedicated thread. Unwrap gives the loop's own task, so
-                // Wait in CancelPrinterStatusTask waits for the loop to end. The closure reads
-                // _statusEventCts when the task runs, and that field may already be null by then.
+                // Wait in CancelPrinterStatusTask waits for the loop to end, unless called from a
+                // statusUpdateEvent handler. The closure reads _statusEventCts when the task runs,
+                // and that field may already be null by then.
                 this._statusTask = Task.Factory.StartNew(() =>
                 {
                     // AsbEnable is set only once the task body actually runs, not when asbEnable
@@ -820,7 +826,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (this._statusEventCts != null)
                     this._statusEventCts.Cancel();
 
-                if (this._statusTask != null)
+                if (this._statusTask != null && !Monitor.IsEntered(_statusEventLock))
                     this._statusTask.Wait();
             }
             catch (Exception ex)
@@ -847,7 +853,8 @@ namespace Plugin.TalroVik.PlatformImplementations
             long oldStatus = mPosPrinter.AutoStatusBack;
             
 
-            statusUpdateEvent?.Invoke((uint)oldStatus);
+            lock (_statusEventLock)
+                statusUpdateEvent?.Invoke((uint)oldStatus);
 
             try
             {
@@ -862,7 +869,8 @@ namespace Plugin.TalroVik.PlatformImplementations
                     if (statusUpdateEvent != null && nRet != oldStatus && !token.IsCancellationRequested)
                     {
                         oldStatus = nRet;
-                        statusUpdateEvent?.Invoke((uint)oldStatus);
+                        lock (_statusEventLock)
+                            statusUpdateEvent?.Invoke((uint)oldStatus);
                     }
 
                 } while (!token.IsCancellationRequested);

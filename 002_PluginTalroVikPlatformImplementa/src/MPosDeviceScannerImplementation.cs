@@ -21,6 +21,8 @@ namespace Plugin.TalroVik.PlatformImplementations
         private CancellationTokenSource _statusEventCts;
         private Task _dataEventTask;
         private CancellationTokenSource _dataEventCts;
+        // Held while the loop raises dataEvent, so a close from inside a handler does not wait on its own loop.
+        private readonly object _dataEventLock = new object();
         public int DeviceID { get; private set; }
         public MPosDeviceType DeviceType { get; private set; }
         public MPosInterfaceType InterfaceType { get; private set; }
@@ -176,7 +178,8 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Requests cancellation, then blocks until the poll task ends. The fields are reset in
+        /// Requests cancellation, then blocks until the poll task ends, unless called from a
+        /// dataEvent handler: that loop ends once the handler returns. The fields are reset in
         /// finally, so a later enable starts from a clean state even if Wait throws.
         /// </summary>
         void CancelPrinterdataEventTask()
@@ -189,7 +192,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                     _dataEventCts.Cancel();
 
                 // Task.Run returns the loop's own task, so the wait lasts until the loop has ended.
-                if (_dataEventTask != null)
+                if (_dataEventTask != null && !Monitor.IsEntered(_dataEventLock))
                     _dataEventTask.Wait();
             }
             catch (Exception e)
@@ -223,7 +226,8 @@ namespace Plugin.TalroVik.PlatformImplementations
                     
                     if (bytes is not null)
                     {
-                        dataEvent?.Invoke(bytes);
+                        lock (_dataEventLock)
+                            dataEvent?.Invoke(bytes);
                     }
 
                 } while (!token.IsCancellationRequested);

@@ -21,6 +21,8 @@ namespace Plugin.TalroVik.PlatformImplementations
         private CancellationTokenSource _statusEventCts;
         private Task _dataEventTask;
         private CancellationTokenSource _dataEventCts;
+        // Held while the loop raises dataEvent, so a close from inside a handler does not wait on its own loop.
+        private readonly object _dataEventLock = new object();
         public int DeviceID { get; private set; }
         public MPosDeviceType DeviceType { get; private set; }
         public MPosInterfaceType InterfaceType { get; private set; }
@@ -167,8 +169,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         }
 
         /// <summary>
-        /// Cancels, then blocks until the loop has ended. The fields are cleared in finally
-        /// whatever happens.
+        /// Cancels, then blocks until the loop has ended, unless called from a dataEvent handler:
+        /// that loop ends once the handler returns. The fields are cleared in finally whatever
+        /// happens.
         /// </summary>
         void CancelPrinterdataEventTask()
         {
@@ -179,7 +182,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (_dataEventCts != null)
                     _dataEventCts.Cancel();
 
-                if (_dataEventTask != null)
+                if (_dataEventTask != null && !Monitor.IsEntered(_dataEventLock))
                     _dataEventTask.Wait();
             }
             catch (Exception e)
@@ -212,7 +215,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
                     if (bytes is not null)
                     {
-                        dataEvent?.Invoke(bytes);
+                        lock (_dataEventLock)
+                            dataEvent?.Invoke(bytes);
                     }
 
                 } while (!token.IsCancellationRequested);
