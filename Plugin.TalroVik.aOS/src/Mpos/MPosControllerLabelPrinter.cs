@@ -59,17 +59,15 @@ namespace Com.Seltetec.Mpos
 			// wrapping it, so a second Java instance must not be made.
 			if (Handle != IntPtr.Zero)
 				return;
-			{
-				// Passing GetType() rather than this class lets a managed subclass be created
-				// through its own Java wrapper type, so Java calls reach its overrides.
-				JniObjectReference typeRef = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-				// Takes ownership of the new local reference; the wrapper turns it into the
-				// reference it keeps for its lifetime.
-				SetHandle (typeRef.Handle, JniHandleOwnership.TransferLocalRef);
-				// Runs the Java constructor only after the handle is set, so callbacks made during
-				// construction can find this managed peer.
-				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
-			}
+			// Passing GetType() rather than this class lets a managed subclass be created
+			// through its own Java wrapper type, so Java calls reach its overrides.
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+			// Takes ownership of the new local reference; the wrapper turns it into the
+			// reference it keeps for its lifetime.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			// Runs the Java constructor only after the handle is set, so callbacks made during
+			// construction can find this managed peer.
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 		static Delegate cb_getFirmwareVersion;
 #pragma warning disable 0169

@@ -69,11 +69,11 @@ namespace Com.Seltetec.Mpos {
 			// Starts creation of the Java object with the no-argument constructor "()V". Passing
 			// this object's runtime type lets a managed subclass be created as its matching Java
 			// type rather than as the base Java class.
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
 			// The handle must be attached before FinishCreateInstance runs. TransferLocalRef hands
 			// the local reference over to this peer, which then owns it and swaps it for a
 			// longer-lived reference, so it is not deleted here.
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			// Runs the Java constructor on the object just allocated. This must come after
 			// SetHandle, because Java code in the constructor may call back into overridden
 			// members, and those look up this peer by its handle.
@@ -641,9 +641,8 @@ namespace Com.Seltetec.Mpos {
 		static long n_DisplayString_Ljava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int codePage, int internationalCharacterSet, int line)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			// DoNotTransfer copies the string and leaves the caller's reference intact. The
-			// null-forgiving operator does not stop a null result when Java passes null.
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			// DoNotTransfer copies the string and leaves the caller's reference intact.
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.DisplayString (data, codePage, internationalCharacterSet, line);
 		}
 #pragma warning restore 0169
@@ -796,7 +795,7 @@ namespace Com.Seltetec.Mpos {
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Copies without taking ownership of the caller's reference.
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.Print1dBarcode (data, symbology, width, height, alignment, textPosition);
 		}
 #pragma warning restore 0169
@@ -841,7 +840,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintAztec_Ljava_lang_String_IIII (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int alignment, int moduleSize, int eccLevel, int mode)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintAztec (data, alignment, moduleSize, eccLevel, mode);
 		}
 #pragma warning restore 0169
@@ -887,7 +886,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintBase64Image_Ljava_lang_String_IIIIIZ (IntPtr jnienv, IntPtr native__this, IntPtr native_base64Img, int width, int alignment, int threshold, int dithering, int compressType, bool isTransparent)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? base64Img = JNIEnv.GetString (native_base64Img, JniHandleOwnership.DoNotTransfer)!;
+			string? base64Img = JNIEnv.GetString (native_base64Img, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintBase64Image (base64Img, width, alignment, threshold, dithering, compressType, isTransparent);
 		}
 #pragma warning restore 0169
@@ -941,7 +940,7 @@ namespace Com.Seltetec.Mpos {
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the caller's Bitmap reference without taking ownership. The peer may be an
 			// existing managed instance.
-			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintBitmap (bitmap, width, alignment, brightness, isDithering, isCompress);
 		}
 #pragma warning restore 0169
@@ -995,7 +994,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintBitmap_Landroid_graphics_Bitmap_IIIZI (IntPtr jnienv, IntPtr native__this, IntPtr native_bitmap, int width, int alignment, int threshold, bool isDithering, int compress)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintBitmap (bitmap, width, alignment, threshold, isDithering, compress);
 		}
 #pragma warning restore 0169
@@ -1040,7 +1039,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintBitmap_Landroid_graphics_Bitmap_IIIIZ (IntPtr jnienv, IntPtr native__this, IntPtr native_bitmap, int width, int alignment, int brightness, int dithering, bool isCompress)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintBitmap (bitmap, width, alignment, brightness, dithering, isCompress);
 		}
 #pragma warning restore 0169
@@ -1087,7 +1086,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintBitmap_Landroid_graphics_Bitmap_IIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_bitmap, int width, int alignment, int threshold, int dithering, int compress)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Graphics.Bitmap? bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintBitmap (bitmap, width, alignment, threshold, dithering, compress);
 		}
 #pragma warning restore 0169
@@ -1135,7 +1134,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintBitmap_Ljava_lang_String_IIIZZ (IntPtr jnienv, IntPtr native__this, IntPtr native_pathName, int width, int alignment, int brightness, bool isDithering, bool isCompress)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? pathName = JNIEnv.GetString (native_pathName, JniHandleOwnership.DoNotTransfer)!;
+			string? pathName = JNIEnv.GetString (native_pathName, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintBitmap (pathName, width, alignment, brightness, isDithering, isCompress);
 		}
 #pragma warning restore 0169
@@ -1187,7 +1186,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintBitmap_Ljava_lang_String_IIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_pathName, int width, int alignment, int brightness, int dithering, int compress)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? pathName = JNIEnv.GetString (native_pathName, JniHandleOwnership.DoNotTransfer)!;
+			string? pathName = JNIEnv.GetString (native_pathName, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintBitmap (pathName, width, alignment, brightness, dithering, compress);
 		}
 #pragma warning restore 0169
@@ -1275,9 +1274,9 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintCompositeSymbology_Ljava_lang_String_Ljava_lang_String_IIII (IntPtr jnienv, IntPtr native__this, IntPtr native_data, IntPtr native_cData, int symbol, int cSymbol, int alignment, int size)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			// cData is copied separately from data. Either one may be null.
-			string? cData = JNIEnv.GetString (native_cData, JniHandleOwnership.DoNotTransfer)!;
+			string? cData = JNIEnv.GetString (native_cData, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintCompositeSymbology (data, cData, symbol, cSymbol, alignment, size);
 		}
 #pragma warning restore 0169
@@ -1325,7 +1324,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintDataMatrix_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int alignment, int moduleSize)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintDataMatrix (data, alignment, moduleSize);
 		}
 #pragma warning restore 0169
@@ -1366,7 +1365,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintGS1Databar_Ljava_lang_String_III (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int symbol, int alignment, int moduleSize)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintGS1Databar (data, symbol, alignment, moduleSize);
 		}
 #pragma warning restore 0169
@@ -1413,8 +1412,8 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintGS1DatabarMobile_Ljava_lang_String_Ljava_lang_String_IIIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_data, IntPtr native_cData, int symbol, int alignment, int moduleWidth, int moduleHeight, int segmentHeight, int separatorHeight)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
-			string? cData = JNIEnv.GetString (native_cData, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
+			string? cData = JNIEnv.GetString (native_cData, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintGS1DatabarMobile (data, cData, symbol, alignment, moduleWidth, moduleHeight, segmentHeight, separatorHeight);
 		}
 #pragma warning restore 0169
@@ -1468,7 +1467,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintImage_Landroid_graphics_Bitmap_IIIZZ (IntPtr jnienv, IntPtr native__this, IntPtr native_image, int width, int alignment, int brightness, bool ditheringType, bool compressType)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Graphics.Bitmap? image = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_image, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Graphics.Bitmap? image = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_image, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintImage (image, width, alignment, brightness, ditheringType, compressType);
 		}
 #pragma warning restore 0169
@@ -1512,7 +1511,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintImage_Landroid_graphics_Bitmap_IIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_image, int width, int alignment, int threshold, int ditheringType, int compressType)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Graphics.Bitmap? image = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_image, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Graphics.Bitmap? image = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_image, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintImage (image, width, alignment, threshold, ditheringType, compressType);
 		}
 #pragma warning restore 0169
@@ -1556,7 +1555,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintImageFile_Ljava_lang_String_IIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_filename, int width, int alignment, int threshold, int ditheringType, int compressType)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? filename = JNIEnv.GetString (native_filename, JniHandleOwnership.DoNotTransfer)!;
+			string? filename = JNIEnv.GetString (native_filename, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintImageFile (filename, width, alignment, threshold, ditheringType, compressType);
 		}
 #pragma warning restore 0169
@@ -1638,7 +1637,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintMaxicode_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int mode, int alignment)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintMaxicode (data, mode, alignment);
 		}
 #pragma warning restore 0169
@@ -1682,7 +1681,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintPDF417_Ljava_lang_String_IIIIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int symbol, int alignment, int columnNumber, int rowNumber, int moduleWidth, int moduleHeight, int eccLevel)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintPDF417 (data, symbol, alignment, columnNumber, rowNumber, moduleWidth, moduleHeight, eccLevel);
 		}
 #pragma warning restore 0169
@@ -1734,7 +1733,7 @@ namespace Com.Seltetec.Mpos {
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the caller's Uri without taking ownership.
-			global::Android.Net.Uri? uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Net.Uri? uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintPDFFile (uri, width, alignment, startPage, endPage, brightness, ditheringType, compressType);
 		}
 #pragma warning restore 0169
@@ -1783,7 +1782,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintPDFFile_Landroid_net_Uri_IIIIIII (IntPtr jnienv, IntPtr native__this, IntPtr native_uri, int width, int alignment, int startPage, int endPage, int threshold, int ditheringType, int compressType)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Android.Net.Uri? uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Net.Uri? uri = global::Java.Lang.Object.GetObject<global::Android.Net.Uri> (native_uri, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintPDFFile (uri, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
 		}
 #pragma warning restore 0169
@@ -1829,7 +1828,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintQrCode_Ljava_lang_String_IIII (IntPtr jnienv, IntPtr native__this, IntPtr native_data, int model, int alignment, int size, int errorCorrectionLevel)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintQrCode (data, model, alignment, size, errorCorrectionLevel);
 		}
 #pragma warning restore 0169
@@ -1876,10 +1875,10 @@ namespace Com.Seltetec.Mpos {
 		static long n_PrintText_Ljava_lang_String_Lcom_seltetec_mpos_print_FontAttribute_ (IntPtr jnienv, IntPtr native__this, IntPtr native_data, IntPtr native_attribute)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			// Gets or creates the managed FontAttribute peer for the Java object without taking
 			// its reference.
-			global::Com.Seltetec.Mpos.Print.FontAttribute? attribute = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.Print.FontAttribute> (native_attribute, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Seltetec.Mpos.Print.FontAttribute? attribute = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.Print.FontAttribute> (native_attribute, JniHandleOwnership.DoNotTransfer);
 			return __this.PrintText (data, attribute);
 		}
 #pragma warning restore 0169
@@ -2222,7 +2221,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_StoreBase64Image_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_base64String, int width, int imageNumber)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? base64String = JNIEnv.GetString (native_base64String, JniHandleOwnership.DoNotTransfer)!;
+			string? base64String = JNIEnv.GetString (native_base64String, JniHandleOwnership.DoNotTransfer);
 			return __this.StoreBase64Image (base64String, width, imageNumber);
 		}
 #pragma warning restore 0169
@@ -2263,7 +2262,7 @@ namespace Com.Seltetec.Mpos {
 		static long n_StoreImageFile_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_filename, int width, int imageNumber)
 		{
 			global::Com.Seltetec.Mpos.MPosControllerPrinter __this = global::Java.Lang.Object.GetObject<global::Com.Seltetec.Mpos.MPosControllerPrinter> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			string? filename = JNIEnv.GetString (native_filename, JniHandleOwnership.DoNotTransfer)!;
+			string? filename = JNIEnv.GetString (native_filename, JniHandleOwnership.DoNotTransfer);
 			return __this.StoreImageFile (filename, width, imageNumber);
 		}
 #pragma warning restore 0169

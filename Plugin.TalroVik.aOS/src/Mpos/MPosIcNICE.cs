@@ -74,8 +74,6 @@ namespace Com.Seltetec.Mpos {
 		}
 
 		static Delegate? cb_checkIntegrity;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		/// <summary>
 		/// The delegate is built on first request and reused after that. It is what lets Java call
@@ -118,8 +116,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_completeMutualAuth_arrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetCompleteMutualAuth_arrayBHandler ()
 		{
@@ -177,8 +173,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_createAuthenticationSessionKey_arrayBarrayBarrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetCreateAuthenticationSessionKey_arrayBarrayBarrayBHandler ()
 		{
@@ -251,8 +245,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_createEncryptedRND_arrayBarrayBarrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetCreateEncryptedRND_arrayBarrayBarrayBHandler ()
 		{
@@ -323,8 +315,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_createMessageSessionKey_arrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		/// <summary>
 		/// The one-argument overload of createMessageSessionKey has its own cached delegate and
@@ -377,8 +367,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_createMessageSessionKey_arrayBarrayBarrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		/// <summary>
 		/// Overloads are told apart by the signature suffix in the field name and in the Register
@@ -451,8 +439,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_creditTransaction_IILjava_lang_String_B;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetCreditTransaction_IILjava_lang_String_BHandler ()
 		{
@@ -500,8 +486,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_fallbackTransaction_I;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetFallbackTransaction_IHandler ()
 		{
@@ -537,8 +521,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_getDeviceInformation;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetGetDeviceInformationHandler ()
 		{
@@ -571,8 +553,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_initMutualAuth_arrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetInitMutualAuth_arrayBHandler ()
 		{
@@ -620,8 +600,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_reset_I;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetReset_IHandler ()
 		{
@@ -656,8 +634,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_safeCardKeyDownload_BarrayBLjava_lang_String_arrayBarrayBarrayBarrayBarrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetSafeCardKeyDownload_BarrayBLjava_lang_String_arrayBarrayBarrayBarrayBarrayBHandler ()
 		{
@@ -770,8 +746,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_safeCardKeySync_BLjava_lang_String_;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetSafeCardKeySync_BLjava_lang_String_Handler ()
 		{
@@ -814,8 +788,6 @@ namespace Com.Seltetec.Mpos {
 #pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate? cb_secondGenerate_arrayBarrayBarrayBarrayBarrayB;
-#pragma warning disable CA1416, CA1417, CA1422
-#pragma warning restore CA1416, CA1417, CA1422
 
 		static Delegate GetSecondGenerate_arrayBarrayBarrayBarrayBarrayBHandler ()
 		{

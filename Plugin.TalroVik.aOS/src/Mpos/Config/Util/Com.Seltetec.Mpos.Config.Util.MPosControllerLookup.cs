@@ -34,7 +34,7 @@ namespace Com.Seltetec.Mpos.Config.Util {
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected override	global::System.Type		ThresholdType {
-			get { return _members.ManagedPeerType;;; }
+			get { return _members.ManagedPeerType; }
 		}
 
 		/// <summary>

@@ -121,10 +121,10 @@ namespace Com.Seltetec.Mpos.Config.Util
 				// is allocated. Then its handle is bound to this managed peer. Only then does the
 				// Java constructor run. If the handle were bound later, any callback into this
 				// peer during Java construction would find no peer.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Short;BSZSZLjava/lang/String;)V", GetType (), __args);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Short;BSZSZLjava/lang/String;)V", GetType (), __args);
 				// TransferLocalRef hands the local reference over to this object, so it must not
 				// be released anywhere else.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Short;BSZSZLjava/lang/String;)V", this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_macAddress);
@@ -146,7 +146,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetBaudrateHandler ()
 		{
 			if (cb_getBaudrate == null)
-				cb_getBaudrate = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_B (n_GetBaudrate));
+				cb_getBaudrate = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_B (n_GetBaudrate));
 			return cb_getBaudrate;
 		}
 
@@ -176,7 +176,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetFirmwareVersionHandler ()
 		{
 			if (cb_getFirmwareVersion == null)
-				cb_getFirmwareVersion = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_S (n_GetFirmwareVersion));
+				cb_getFirmwareVersion = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_S (n_GetFirmwareVersion));
 			return cb_getFirmwareVersion;
 		}
 
@@ -196,7 +196,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetGatewayHandler ()
 		{
 			if (cb_getGateway == null)
-				cb_getGateway = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetGateway));
+				cb_getGateway = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetGateway));
 			return cb_getGateway;
 		}
 
@@ -212,7 +212,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetGateway_Ljava_lang_String_Handler ()
 		{
 			if (cb_setGateway_Ljava_lang_String_ == null)
-				cb_setGateway_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_SetGateway_Ljava_lang_String_));
+				cb_setGateway_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetGateway_Ljava_lang_String_));
 			return cb_setGateway_Ljava_lang_String_;
 		}
 
@@ -250,7 +250,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetInactivityTimeHandler ()
 		{
 			if (cb_getInactivityTime == null)
-				cb_getInactivityTime = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_S (n_GetInactivityTime));
+				cb_getInactivityTime = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_S (n_GetInactivityTime));
 			return cb_getInactivityTime;
 		}
 
@@ -263,7 +263,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetInactivityTime_SHandler ()
 		{
 			if (cb_setInactivityTime_S == null)
-				cb_setInactivityTime_S = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPS_V (n_SetInactivityTime_S));
+				cb_setInactivityTime_S = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPS_V (n_SetInactivityTime_S));
 			return cb_setInactivityTime_S;
 		}
 
@@ -292,7 +292,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetIpAddressHandler ()
 		{
 			if (cb_getIpAddress == null)
-				cb_getIpAddress = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetIpAddress));
+				cb_getIpAddress = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetIpAddress));
 			return cb_getIpAddress;
 		}
 
@@ -305,7 +305,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetIpAddress_Ljava_lang_String_Handler ()
 		{
 			if (cb_setIpAddress_Ljava_lang_String_ == null)
-				cb_setIpAddress_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_SetIpAddress_Ljava_lang_String_));
+				cb_setIpAddress_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetIpAddress_Ljava_lang_String_));
 			return cb_setIpAddress_Ljava_lang_String_;
 		}
 
@@ -338,7 +338,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetMacAddressHandler ()
 		{
 			if (cb_getMacAddress == null)
-				cb_getMacAddress = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetMacAddress));
+				cb_getMacAddress = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetMacAddress));
 			return cb_getMacAddress;
 		}
 
@@ -377,7 +377,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetPortNumberHandler ()
 		{
 			if (cb_getPortNumber == null)
-				cb_getPortNumber = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_S (n_GetPortNumber));
+				cb_getPortNumber = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_S (n_GetPortNumber));
 			return cb_getPortNumber;
 		}
 
@@ -390,7 +390,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetPortNumber_SHandler ()
 		{
 			if (cb_setPortNumber_S == null)
-				cb_setPortNumber_S = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPS_V (n_SetPortNumber_S));
+				cb_setPortNumber_S = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPS_V (n_SetPortNumber_S));
 			return cb_setPortNumber_S;
 		}
 
@@ -421,7 +421,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetSubnetMaskHandler ()
 		{
 			if (cb_getSubnetMask == null)
-				cb_getSubnetMask = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetSubnetMask));
+				cb_getSubnetMask = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetSubnetMask));
 			return cb_getSubnetMask;
 		}
 
@@ -434,7 +434,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetSubnetMask_Ljava_lang_String_Handler ()
 		{
 			if (cb_setSubnetMask_Ljava_lang_String_ == null)
-				cb_setSubnetMask_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_SetSubnetMask_Ljava_lang_String_));
+				cb_setSubnetMask_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetSubnetMask_Ljava_lang_String_));
 			return cb_setSubnetMask_Ljava_lang_String_;
 		}
 
@@ -467,7 +467,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetSystemNameHandler ()
 		{
 			if (cb_getSystemName == null)
-				cb_getSystemName = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_GetSystemName));
+				cb_getSystemName = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_GetSystemName));
 			return cb_getSystemName;
 		}
 
@@ -480,7 +480,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetSystemName_Ljava_lang_String_Handler ()
 		{
 			if (cb_setSystemName_Ljava_lang_String_ == null)
-				cb_setSystemName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_SetSystemName_Ljava_lang_String_));
+				cb_setSystemName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetSystemName_Ljava_lang_String_));
 			return cb_setSystemName_Ljava_lang_String_;
 		}
 
@@ -513,7 +513,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetUseDhcpHandler ()
 		{
 			if (cb_getUseDhcp == null)
-				cb_getUseDhcp = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_Z (n_GetUseDhcp));
+				cb_getUseDhcp = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_GetUseDhcp));
 			return cb_getUseDhcp;
 		}
 
@@ -526,7 +526,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetUseDhcp_ZHandler ()
 		{
 			if (cb_setUseDhcp_Z == null)
-				cb_setUseDhcp_Z = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPZ_V (n_SetUseDhcp_Z));
+				cb_setUseDhcp_Z = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPZ_V (n_SetUseDhcp_Z));
 			return cb_setUseDhcp_Z;
 		}
 
@@ -556,7 +556,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetGetUseHttpsHandler ()
 		{
 			if (cb_getUseHttps == null)
-				cb_getUseHttps = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_Z (n_GetUseHttps));
+				cb_getUseHttps = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_GetUseHttps));
 			return cb_getUseHttps;
 		}
 
@@ -579,7 +579,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetGateway_Ljava_net_InetAddress_Handler ()
 		{
 			if (cb_setGateway_Ljava_net_InetAddress_ == null)
-				cb_setGateway_Ljava_net_InetAddress_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_SetGateway_Ljava_net_InetAddress_));
+				cb_setGateway_Ljava_net_InetAddress_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetGateway_Ljava_net_InetAddress_));
 			return cb_setGateway_Ljava_net_InetAddress_;
 		}
 
@@ -612,7 +612,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetIpAddress_Ljava_net_InetAddress_Handler ()
 		{
 			if (cb_setIpAddress_Ljava_net_InetAddress_ == null)
-				cb_setIpAddress_Ljava_net_InetAddress_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_SetIpAddress_Ljava_net_InetAddress_));
+				cb_setIpAddress_Ljava_net_InetAddress_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetIpAddress_Ljava_net_InetAddress_));
 			return cb_setIpAddress_Ljava_net_InetAddress_;
 		}
 
@@ -675,7 +675,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetSubnetMask_Ljava_net_InetAddress_Handler ()
 		{
 			if (cb_setSubnetMask_Ljava_net_InetAddress_ == null)
-				cb_setSubnetMask_Ljava_net_InetAddress_ = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPL_V (n_SetSubnetMask_Ljava_net_InetAddress_));
+				cb_setSubnetMask_Ljava_net_InetAddress_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetSubnetMask_Ljava_net_InetAddress_));
 			return cb_setSubnetMask_Ljava_net_InetAddress_;
 		}
 
@@ -701,7 +701,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetSetUseDhcp_BHandler ()
 		{
 			if (cb_setUseDhcp_B == null)
-				cb_setUseDhcp_B = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PPB_V (n_SetUseDhcp_B));
+				cb_setUseDhcp_B = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPB_V (n_SetUseDhcp_B));
 			return cb_setUseDhcp_B;
 		}
 
@@ -726,7 +726,7 @@ namespace Com.Seltetec.Mpos.Config.Util
 		static Delegate GetToJsonStringHandler ()
 		{
 			if (cb_toJsonString == null)
-				cb_toJsonString = JNINativeWrapper.CreateDelegate ((Delegate) new _JniMarshal_PP_L (n_ToJsonString));
+				cb_toJsonString = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_L (n_ToJsonString));
 			return cb_toJsonString;
 		}
 
