@@ -28,7 +28,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             IsOpen = false;
             DeviceID = -1;
             DeviceType = deviceType;
-            InterfaceType = default(MPosInterfaceType);
+            InterfaceType = MPosInterfaceType.CONN_NONE;
             ConnectionString = "";
             MPosConnection = null;
             mPosBCD = new Com.Seltetec.Mpos.MPosControllerBCD();
@@ -47,7 +47,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("BCDImplementation openService : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("BCDImplementation openService : END");
             }
@@ -71,7 +71,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("BCDImplementation openService : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("BCDImplementation openService : END");
             }
@@ -101,7 +101,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception e)
             {
                 MPosDebug.WriteLine("BCDImplementation CloseService : ex = " + e.Message);
-                result = 1000;
+                result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
 
             MPosDebug.WriteLine("BCDImplementation CloseService : END");

@@ -28,7 +28,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             IsOpen = false;
             DeviceID = -1;
             DeviceType = deviceType;
-            InterfaceType = default(MPosInterfaceType);
+            InterfaceType = MPosInterfaceType.CONN_NONE;
             ConnectionString = "";
             MPosConnection = null;
             mPosConfig = new Com.Seltetec.Mpos.MPosControllerConfig();
@@ -47,7 +47,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("ConfigImplementation openService : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("ConfigImplementation openService : END");
             }
@@ -71,7 +71,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("ConfigImplementation openService : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("ConfigImplementation openService : END");
             }
@@ -101,7 +101,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception e)
             {
                 MPosDebug.WriteLine("ConfigImplementation CloseService : ex = " + e.Message);
-                result = 1000;
+                result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
 
             MPosDebug.WriteLine("ConfigImplementation CloseService : END");

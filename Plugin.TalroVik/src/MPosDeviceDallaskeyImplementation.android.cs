@@ -34,9 +34,6 @@ namespace Plugin.TalroVik.PlatformImplementations
         public event Action<uint> statusUpdateEvent;
         public event Action<byte[]> dataEvent;
 
-        /// <summary>
-        /// implement
-        /// </summary>
         public Com.Seltetec.Mpos.MPosControllerDallasKey mPosDallaskey = null;
 
         public MPosDeviceDallaskeyImplementation(MPosDeviceType deviceType)
@@ -44,7 +41,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             IsOpen = false;
             AsbEnable = false;
 
-            DeviceID = (int)-1;
+            DeviceID = -1;
 
             DeviceType = deviceType;
             InterfaceType = MPosInterfaceType.CONN_NONE;
@@ -78,7 +75,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
-                    status = 1000;
+                    status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
                 MPosDebug.WriteLine("DallaskeyImplementation openService : END");
@@ -112,7 +109,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("DallaskeyImplementation openService : ex = " + ex);
-                    status = 1000;
+                    status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
                 MPosDebug.WriteLine("DallaskeyImplementation openService : END");
@@ -151,7 +148,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("DallaskeyImplementation CloseService : ex = " + ex.Message);
-                status = 1000;
+                status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
 
             MPosDebug.WriteLine("DallaskeyImplementation CloseService : END");

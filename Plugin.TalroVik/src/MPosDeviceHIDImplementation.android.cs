@@ -38,9 +38,6 @@ namespace Plugin.TalroVik.PlatformImplementations
         public event Action<uint> statusUpdateEvent;
         public event Action<byte[]> dataEvent;
 
-        /// <summary>
-        /// implement
-        /// </summary>
         public Com.Seltetec.Mpos.MPosControllerHID mPosHID = null;
 
         public MPosDeviceHIDImplementation(MPosDeviceType deviceType)
@@ -48,7 +45,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             IsOpen = false;
             AsbEnable = false;
 
-            DeviceID = (int)-1;
+            DeviceID = -1;
 
             DeviceType = deviceType;
             InterfaceType = MPosInterfaceType.CONN_NONE;
@@ -81,12 +78,12 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex);
-                    status = 1000;
+                    status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
                 MPosDebug.WriteLine("HIDImplementation openService : END");
 
-                if (status == 0)
+                if (status == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
@@ -118,12 +115,12 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("HIDImplementation openService : ex = " + ex);
-                    status = 1000;
+                    status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
                 MPosDebug.WriteLine("HIDImplementation openService : END");
 
-                if (status == 0)
+                if (status == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
@@ -163,7 +160,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("HIDImplementation CloseService : ex = " + ex.Message);
-                status = 1000;
+                status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
 
             MPosDebug.WriteLine("HIDImplementation CloseService : END");
@@ -180,7 +177,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             try
             {
-                CancelPrinterdataEventTask();
+                CancelDataEventTask();
             }
             catch (Exception ex)
             {
@@ -196,7 +193,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 // cancel that nulls the field before the task starts can make it throw.
                 _dataEventTask = System.Threading.Tasks.Task.Run(() =>
                 {
-                    return PrinterdataEventTask(_dataEventCts.Token);
+                    return DataEventTask(_dataEventCts.Token);
                 });
             }
         }
@@ -206,9 +203,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// handler: that loop ends once the handler returns. Both fields are always reset, even if
         /// cancel or wait throws.
         /// </summary>
-        private void CancelPrinterdataEventTask()
+        private void CancelDataEventTask()
         {
-            MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelPrinterdataEventTask : START");
+            MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelDataEventTask : START");
             try
             {
                 if (_dataEventCts != null)
@@ -224,7 +221,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             }
             catch (Exception ex)
             {
-                MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+                MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelDataEventTask : ex = " + ex.Message);
             }
             finally
             {
@@ -233,14 +230,14 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             }
 
-            MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelPrinterdataEventTask : END");
+            MPosDebug.WriteLine("MPosDeviceHIDImplementation CancelDataEventTask : END");
         }
 
         /// <summary>
         /// Reads once a second until cancelled; a cancel during the delay ends it at once.
         /// Exceptions end the loop for good.
         /// </summary>
-        private async System.Threading.Tasks.Task PrinterdataEventTask(System.Threading.CancellationToken token)
+        private async System.Threading.Tasks.Task DataEventTask(System.Threading.CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceHIDImplementation dataEvent : START");
 

@@ -85,7 +85,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex.ToString());
-                    ret = 1000;
+                    ret = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
@@ -123,7 +123,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + ex.ToString());
-                    ret = 1000;
+                    ret = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
 				MPosDebug.WriteLine("LabelPrinterImplementation openService : END");
@@ -173,7 +173,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             {
 
                 MPosDebug.WriteLine("LabelPrinterImplementation CloseService : ex = " + ex.Message);
-                ret = 1000;
+                ret = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
 
             MPosDebug.WriteLine("LabelPrinterImplementation CloseService : END");
@@ -191,7 +191,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 			try
 			{
 
-				CancelPrinterdataEventTask();
+				CancelDataEventTask();
 
 			}
 			catch (Exception ex)
@@ -205,12 +205,12 @@ namespace Plugin.TalroVik.PlatformImplementations
 
 				MPosDebug.WriteLine("LabelPrinterImplementation enableDataEvent : START");
 
-				// A new token source is created for each start, because CancelPrinterdataEventTask
+				// A new token source is created for each start, because CancelDataEventTask
 				// sets the previous one to null.
 				_dataEventCts = new CancellationTokenSource();
                 _dataEventTask = Task.Run(() =>
                 {
-                    return PrinterdataEventTask(_dataEventCts.Token);
+                    return DataEventTask(_dataEventCts.Token);
 
                 });
 
@@ -222,10 +222,10 @@ namespace Plugin.TalroVik.PlatformImplementations
 		/// handler: that loop ends once the handler returns. Both fields are cleared in finally,
 		/// so even a failed wait leaves a clean state for the next start.
 		/// </summary>
-		private void CancelPrinterdataEventTask()
+		private void CancelDataEventTask()
 		{
 
-			MPosDebug.WriteLine("LabelPrinterImplementation CancelPrinterdataEventTask : START");
+			MPosDebug.WriteLine("LabelPrinterImplementation CancelDataEventTask : START");
 
 			try
 			{
@@ -243,7 +243,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 			catch (Exception ex)
 			{
 
-				MPosDebug.WriteLine("LabelPrinterImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+				MPosDebug.WriteLine("LabelPrinterImplementation CancelDataEventTask : ex = " + ex.Message);
 			}
 			finally
 			{
@@ -253,7 +253,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 			}
 
 
-			MPosDebug.WriteLine("LabelPrinterImplementation CancelPrinterdataEventTask : END");
+			MPosDebug.WriteLine("LabelPrinterImplementation CancelDataEventTask : END");
 
 		}
 
@@ -261,7 +261,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 		/// Polls the printer for returned data about once per second until cancelled. Any exception
 		/// ends the loop.
 		/// </summary>
-		private async Task PrinterdataEventTask(CancellationToken token)
+		private async Task DataEventTask(CancellationToken token)
         {
 
             MPosDebug.WriteLine("LabelPrinterImplementation dataEvent : START");
@@ -437,43 +437,43 @@ namespace Plugin.TalroVik.PlatformImplementations
                 }
                 else if (ret == 1)
                 {
-                    status += 1;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterPaperempty;
                 }
                 else if (ret == 2)
                 {
-                    status += 2;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterCoveropen;
                 }
                 else if (ret == 3)
                 {
-                    status += 4;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterCutterJammed;
                 }
                 else if (ret == 4)
                 {
-                    status += 8;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterTphOverheat;
                 }
                 else if (ret == 5)
                 {
-                    status += 16;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterGapError;
                 }
                 else if (ret == 6)
                 {
-                    status += 32;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterRibbonEnd;
                 }
                 else if (ret == 7)
                 {
-                    status += 64;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterOnBuildingLabelToBePrinted;
                 }
                 else if (ret == 8)
                 {
-                    status += 128;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterOnPrintingLabel;
                 }
                 else if (ret == 9)
                 {
-                    status += 256;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterIssuedLabelIspaused;
                 }
                 else if (ret == 10)
                 {
-                    status += 4096;
+                    status += (uint)Plugin.TalroVik.aOS.MposLabelStatus.PrinterRfidWritingError;
                 }
 
                 // statusUpdateEvent is raised on every query with a controller, including when the
@@ -1048,8 +1048,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             if (mPosLabelPrinter != null)
             {
-                String newOption = option.ToString();
-                ret = mPosLabelPrinter.DrawBlock(startPosX, startPosY, endPosX, endPosY, newOption, thickness);
+                ret = mPosLabelPrinter.DrawBlock(startPosX, startPosY, endPosX, endPosY, option.ToString(), thickness);
             }
 
             MPosDebug.WriteLine("LabelPrinterImplementation drawBlock : END");
@@ -1482,18 +1481,18 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             MPosDebug.WriteLine("LabelPrinterImplementation getFirmwareVersion : START");
 
-            string _firmwareVersion = "";
+            string firmwareVersion = "";
             if (mPosLabelPrinter != null)
             {
-                _firmwareVersion = mPosLabelPrinter.FirmwareVersion;
+                firmwareVersion = mPosLabelPrinter.FirmwareVersion;
             }
 
-            MPosDebug.WriteLine("LabelPrinterImplementation firmwareVersion", _firmwareVersion);
+            MPosDebug.WriteLine("LabelPrinterImplementation firmwareVersion", firmwareVersion);
 
-            if (string.IsNullOrEmpty(_firmwareVersion))
-                return 1000;
+            if (string.IsNullOrEmpty(firmwareVersion))
+                return (int)Plugin.TalroVik.aOS.MposResult.Fail;
 
-            versionDelegate?.Invoke(_firmwareVersion);
+            versionDelegate?.Invoke(firmwareVersion);
 
             return (int)MPosResult.SUCCESS;
         }
@@ -1507,18 +1506,18 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             MPosDebug.WriteLine("LabelPrinterImplementation getModelName : START");
 
-            string _modelName = "";
+            string modelName = "";
             if (mPosLabelPrinter != null)
             {
-                _modelName = mPosLabelPrinter.ModelName;
+                modelName = mPosLabelPrinter.ModelName;
             }
 
             MPosDebug.WriteLine("LabelPrinterImplementation getModelName : END");
 
-            if (string.IsNullOrEmpty(_modelName))
-                return 1000;
+            if (string.IsNullOrEmpty(modelName))
+                return (int)Plugin.TalroVik.aOS.MposResult.Fail;
 
-            modelDelegate?.Invoke(_modelName);
+            modelDelegate?.Invoke(modelName);
 
             return (int)MPosResult.SUCCESS;
         }
@@ -1532,16 +1531,16 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             MPosDebug.WriteLine("LabelPrinterImplementation getPrinterInformation : START");
 
-            string _information = "";
+            string information = "";
             if (mPosLabelPrinter != null)
             {
-                _information = mPosLabelPrinter.GetPrinterInformation(item);
+                information = mPosLabelPrinter.GetPrinterInformation(item);
             }
 
-            if (string.IsNullOrEmpty(_information))
-                return 1000;
+            if (string.IsNullOrEmpty(information))
+                return (int)Plugin.TalroVik.aOS.MposResult.Fail;
 
-            infoDelegate?.Invoke(_information);
+            infoDelegate?.Invoke(information);
 
             return (int)MPosResult.SUCCESS;
         }

@@ -35,7 +35,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             IsOpen = false;
 
-            DeviceID = (int)-1;
+            DeviceID = -1;
 
             DeviceType = deviceType;
             InterfaceType = MPosInterfaceType.CONN_NONE;
@@ -63,12 +63,12 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("NFCImplementation openService : ex = " + ex);
-                    status = 1000;
+                    status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
                 MPosDebug.WriteLine("NFCImplementation openService : END");
 
-                if (status == 0)
+                if (status == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
@@ -97,12 +97,12 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("NFCImplementation openService : ex = " + ex);
-                    status = 1000;
+                    status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
 
                 MPosDebug.WriteLine("NFCImplementation openService : END");
 
-                if (status == 0)
+                if (status == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
@@ -140,7 +140,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception ex)
             {
                 MPosDebug.WriteLine("NFCImplementation CloseService : ex = " + ex.Message);
-                status = 1000;
+                status = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
 
             MPosDebug.WriteLine("NFCImplementation CloseService : END");
@@ -153,7 +153,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             try
             {
-                CancelPrinterdataEventTask();
+                CancelDataEventTask();
             }
             catch (Exception ex)
             {
@@ -167,14 +167,14 @@ namespace Plugin.TalroVik.PlatformImplementations
                 _dataEventCts = new System.Threading.CancellationTokenSource();
                 _dataEventTask = System.Threading.Tasks.Task.Run(() =>
                 {
-                    return PrinterdataEventTask(_dataEventCts.Token);
+                    return DataEventTask(_dataEventCts.Token);
                 });
             }
         }
 
-        private void CancelPrinterdataEventTask()
+        private void CancelDataEventTask()
         {
-            MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelPrinterdataEventTask : START");
+            MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelDataEventTask : START");
             try
             {
                 if (_dataEventCts != null)
@@ -189,7 +189,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             }
             catch (Exception ex)
             {
-                MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+                MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelDataEventTask : ex = " + ex.Message);
             }
             finally
             {
@@ -198,10 +198,10 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             }
 
-            MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelPrinterdataEventTask : END");
+            MPosDebug.WriteLine("MPosDeviceNFCImplementation CancelDataEventTask : END");
         }
 
-        private async System.Threading.Tasks.Task PrinterdataEventTask(System.Threading.CancellationToken token)
+        private async System.Threading.Tasks.Task DataEventTask(System.Threading.CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceNFCImplementation dataEvent : START");
 

@@ -10,8 +10,6 @@ using Com.Seltetec.Mpos.Print;
 using Java.IO;
 using Android.Graphics;
 using Java.Util;
-using IList = System.Collections.IList;
-using IEnumerable = System.Collections.IEnumerable;
 
 namespace Plugin.TalroVik.PlatformImplementations
 {
@@ -74,7 +72,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 }catch(Exception ex)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation openService : ex = " + ex);
-                    nRet = 1000;
+                    nRet = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("PrinterImplementation openService : END");
                 if (nRet == (int)MPosResult.SUCCESS)
@@ -106,7 +104,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception ex)
                 {
                     MPosDebug.WriteLine("PrinterImplementation openService : ex = " +ex);
-                    nRet = 1000;
+                    nRet = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("PrinterImplementation openService : END");
                 // The data event loop polls the open link, so it is started only after a
@@ -153,7 +151,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 // before the port was touched.
                 enableDataEvent(true);
                 MPosDebug.WriteLine("PrinterImplementation CloseService : ex = " + ex.Message);
-                nRet = 1000;
+                nRet = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
             MPosDebug.WriteLine("PrinterImplementation CloseService : END");
             return (int)nRet;
@@ -166,7 +164,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             try
             {
-                CancelPrinterdataEventTask();
+                CancelDataEventTask();
             }
             catch (Exception ex)
             {
@@ -181,14 +179,14 @@ namespace Plugin.TalroVik.PlatformImplementations
                 // the task.
                 _dataEventTask = Task.Run(() =>
                 {
-                    return PrinterdataEventTask(_dataEventCts.Token);
+                    return DataEventTask(_dataEventCts.Token);
                 });
             }
         }
 
-        private void CancelPrinterdataEventTask()
+        private void CancelDataEventTask()
         {
-            MPosDebug.WriteLine("PrinterImplementation CancelPrinterdataEventTask : START");
+            MPosDebug.WriteLine("PrinterImplementation CancelDataEventTask : START");
             try
             {
                 if (_dataEventCts != null)
@@ -201,21 +199,21 @@ namespace Plugin.TalroVik.PlatformImplementations
             }
             catch (Exception ex)
             {
-                MPosDebug.WriteLine("PrinterImplementation CancelPrinterdataEventTask : ex = " + ex.Message);
+                MPosDebug.WriteLine("PrinterImplementation CancelDataEventTask : ex = " + ex.Message);
             }
             finally
             {
                 _dataEventCts = null;
                 _dataEventTask = null;
             }
-            MPosDebug.WriteLine("PrinterImplementation CancelPrinterdataEventTask : END");
+            MPosDebug.WriteLine("PrinterImplementation CancelDataEventTask : END");
         }
 
         /// <summary>
         /// Polls about once a second and forwards only non-empty buffers. A cancel that arrives
         /// mid-delay ends the loop without another read.
         /// </summary>
-        private async Task PrinterdataEventTask(CancellationToken token)
+        private async Task DataEventTask(CancellationToken token)
         {
             MPosDebug.WriteLine("PrinterImplementation dataEvent : START");
             try
@@ -361,7 +359,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             // bits. For example, a width value of 0x10 and a height value of 0x01 give 0x11. If
             // the two values share bits, the result cannot be taken apart into width and height
             // again.
-            attributeCommand[17] = (byte)(Convert.ToInt32(attribute.Width) | Convert.ToInt32(attribute.Height));
+            attributeCommand[17] = (byte)(attribute.Width | attribute.Height);
             return attributeCommand;
         }
 
@@ -405,8 +403,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             if (mPosPrinter != null)
             {
-                Android.Net.Uri filepath = Android.Net.Uri.FromFile(new Java.IO.File(filePath));
-                nRet = mPosPrinter.PrintPDFFile(filepath, width, alignment, startPage, endPage, brightness, isDithering , isCompress);
+                Android.Net.Uri fileUri = Android.Net.Uri.FromFile(new Java.IO.File(filePath));
+                nRet = mPosPrinter.PrintPDFFile(fileUri, width, alignment, startPage, endPage, brightness, isDithering , isCompress);
             }
             return (int)nRet;
         }
@@ -416,8 +414,8 @@ namespace Plugin.TalroVik.PlatformImplementations
 
             if (mPosPrinter != null)
             {
-                Android.Net.Uri filepath = Android.Net.Uri.FromFile(new Java.IO.File(filePath));
-                nRet = mPosPrinter.PrintPDFFile(filepath, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
+                Android.Net.Uri fileUri = Android.Net.Uri.FromFile(new Java.IO.File(filePath));
+                nRet = mPosPrinter.PrintPDFFile(fileUri, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
             }
             return (int)nRet;
         }
@@ -455,29 +453,29 @@ namespace Plugin.TalroVik.PlatformImplementations
                     switch (attribute.FontType)
                     {
                         case MPosFontType.FONT_A:
-                            fontAttribute.FontType = 0;
+                            fontAttribute.FontType = (int)Plugin.TalroVik.aOS.MposFontType.A;
                             break;
                         case MPosFontType.FONT_B:
-                            fontAttribute.FontType = 1;
+                            fontAttribute.FontType = (int)Plugin.TalroVik.aOS.MposFontType.B;
                             break;
                         case MPosFontType.FONT_C:
-                            fontAttribute.FontType = 2;
+                            fontAttribute.FontType = (int)Plugin.TalroVik.aOS.MposFontType.C;
                             break;
                     }
 
                     switch (attribute.Alignment)
                     {
                         case MPosAlignment.NONE:
-                            fontAttribute.Alignment = -1;
+                            fontAttribute.Alignment = (int)Plugin.TalroVik.aOS.MposAlignment.Default;
                             break;
                         case MPosAlignment.LEFT:
-                            fontAttribute.Alignment = 0;
+                            fontAttribute.Alignment = (int)Plugin.TalroVik.aOS.MposAlignment.Left;
                             break;
                         case MPosAlignment.CENTER:
-                            fontAttribute.Alignment = 1;
+                            fontAttribute.Alignment = (int)Plugin.TalroVik.aOS.MposAlignment.Center;
                             break;
                         case MPosAlignment.RIGHT:
-                            fontAttribute.Alignment = 2;
+                            fontAttribute.Alignment = (int)Plugin.TalroVik.aOS.MposAlignment.Right;
                             break;
                     }
 
@@ -492,7 +490,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                     fontAttribute.Underline = (int)attribute.Underline;
 
                     // Uses the same width-OR-height packing as getFontAttributeCommand.
-                    int size = (int)attribute.Width | (int)attribute.Height;
+                    int size = attribute.Width | attribute.Height;
                     fontAttribute.FontSize = size;
                     MPosDebug.WriteLine("attribute.Width = " + attribute.Width.ToString());
                     MPosDebug.WriteLine("attribute.Height = " + attribute.Height.ToString());
@@ -629,7 +627,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             // 1000 is returned when no printer object exists. If the raw write throws, the value
             // also stays 1000, and the exception is only logged.
-            long nRet = 1000;
+            long nRet = (long)Plugin.TalroVik.aOS.MposResult.Fail;
 
             if (mPosPrinter != null)
             {
@@ -642,8 +640,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                         // result is not checked; only the text write's result is returned.
                         await directIO(getFontAttributeCommand(attribute));
                     }
-                    int result = await directIO(data);
-                    nRet = result;
+                    nRet = await directIO(data);
                 }
                 catch (Exception ex)
                 {
@@ -767,7 +764,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             }
 
             // 1000 is returned when no printer object exists.
-            long nRet = 1000;
+            long nRet = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             if (mPosPrinter != null)
             {
                 nRet = mPosPrinter.DirectIO(specifiedCutCommand);
@@ -1027,17 +1024,17 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         public async Task<int> getFirmwareVersion(Action<string> versionDelegate)
         {
-            string nRet = "";
+            string firmwareVersion = "";
             if (mPosPrinter != null)
             {
-                nRet = mPosPrinter.FirmwareVersion;
+                firmwareVersion = mPosPrinter.FirmwareVersion;
             }
             // 1000 is returned for a missing printer or an empty version, and in that case the
             // delegate is not called.
-            if (string.IsNullOrEmpty(nRet))
-                return 1000;
+            if (string.IsNullOrEmpty(firmwareVersion))
+                return (int)Plugin.TalroVik.aOS.MposResult.Fail;
 
-            versionDelegate?.Invoke(nRet);
+            versionDelegate?.Invoke(firmwareVersion);
             return (int)MPosResult.SUCCESS;
         }
 
@@ -1046,9 +1043,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// </summary>
         public async Task<int> getPrintBufferSize(Action<int> bufferSizeDelegate)
         {
-            // 1003 is returned when there is no printer. The delegate is still called, with a
-            // buffer size of 0.
-            long nRet = 1003;
+            // FailNotSupport is returned when there is no printer. The delegate is still called,
+            // with a buffer size of 0.
+            long nRet = (long)Plugin.TalroVik.aOS.MposResult.FailNotSupport;
             int bufferSize = 0;
 
             if (mPosPrinter != null)
@@ -1068,16 +1065,17 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// <param name="clearBufferResultDelegate"></param>
         public async Task<int> clearPrintBuffer(Action<int> clearBufferResultDelegate)
         {
-            // 1003 is returned when there is no printer. The delegate is still called, with 0.
-            long nRet = 1003;
-            int  clearbf = 0;
+            // FailNotSupport is returned when there is no printer. The delegate is still called,
+            // with 0.
+            long nRet = (long)Plugin.TalroVik.aOS.MposResult.FailNotSupport;
+            int  clearResult = 0;
 
             if (mPosPrinter != null)
             {
-                clearbf = mPosPrinter.ClearPrintBuffer();
+                clearResult = mPosPrinter.ClearPrintBuffer();
                 nRet = mPosPrinter.Result;
             }
-            clearBufferResultDelegate?.Invoke(clearbf);
+            clearBufferResultDelegate?.Invoke(clearResult);
             return (int)nRet;
         }
 

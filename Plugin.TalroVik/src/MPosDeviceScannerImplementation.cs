@@ -33,7 +33,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         public MPosCommandMode CommandMode { get; private set; }
         public string ConnectionString { get; private set; }
         public IMPosConnection MPosConnection { get; private set; }
-        public Com.Seltetec.Mpos.MPosControllerScanner mPoScanner;
+        public Com.Seltetec.Mpos.MPosControllerScanner mPosScanner;
 
         /// <summary>
         /// The native controller is created at once, so the null checks in the other methods only
@@ -46,10 +46,10 @@ namespace Plugin.TalroVik.PlatformImplementations
             AsbEnable = false;
             DeviceID = -1;
             DeviceType = deviceType;
-            InterfaceType = default(MPosInterfaceType);
+            InterfaceType = MPosInterfaceType.CONN_NONE;
             ConnectionString = "";
             MPosConnection = null;
-            mPoScanner = new Com.Seltetec.Mpos.MPosControllerScanner();
+            mPosScanner = new Com.Seltetec.Mpos.MPosControllerScanner();
         }
 
         /// <summary>
@@ -62,26 +62,26 @@ namespace Plugin.TalroVik.PlatformImplementations
             MPosDebug.WriteLine("ScannerImplementation openService : START");
             // Stays 0 when the controller is null, so callers get 0 in that case too.
             long result = 0;
-            if (mPoScanner != null)
+            if (mPosScanner != null)
             {
                 try
                 {
-                    result = mPoScanner.OpenService(deviceId, (int)timeout, Android.App.Application.Context);
+                    result = mPosScanner.OpenService(deviceId, (int)timeout, Android.App.Application.Context);
                 }
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("ScannerImplementation openService : END");
-                if (result == 0)
+                if (result == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
             }
             else
             {
-                MPosDebug.WriteLine("mPoScanner == null");
+                MPosDebug.WriteLine("mPosScanner == null");
             }
             return (int)result;
         }
@@ -94,27 +94,27 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             MPosDebug.WriteLine("ScannerImplementation openService : START");
             long result = 0;
-            if (mPoScanner != null)
+            if (mPosScanner != null)
             {
                 try
                 {
-                    result = mPoScanner.OpenService(Android.App.Application.Context);
+                    result = mPosScanner.OpenService(Android.App.Application.Context);
                 }
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("ScannerImplementation openService : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("ScannerImplementation openService : END");
 
-                if (result == 0)
+                if (result == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
             }
             else
             {
-                MPosDebug.WriteLine("mPoScanner == null");
+                MPosDebug.WriteLine("mPosScanner == null");
             }
             return (int)result;
         }
@@ -132,20 +132,20 @@ namespace Plugin.TalroVik.PlatformImplementations
                 // Assigning null removes every subscriber at once. The handlers are not re-added
                 // on a later open.
                 statusUpdateEvent = null;
-                if (mPoScanner != null)
+                if (mPosScanner != null)
                 {
                     enableDataEvent(false);
-                    result = mPoScanner.CloseService((int)closeTimeout);
+                    result = mPosScanner.CloseService((int)closeTimeout);
                 }
                 else
                 {
-                    MPosDebug.WriteLine("mPoScanner == null");
+                    MPosDebug.WriteLine("mPosScanner == null");
                 }
             }
             catch (Exception e)
             {
                 MPosDebug.WriteLine("ScannerImplementation CloseService : ex = " + e.Message);
-                result = 1000;
+                result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
         
             MPosDebug.WriteLine("ScannerImplementation CloseService : END");
@@ -160,7 +160,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             try
             {
-                CancelPrinterdataEventTask();
+                CancelDataEventTask();
             }
             catch (Exception e)
             {
@@ -173,7 +173,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 _dataEventCts = new CancellationTokenSource();
                 // The lambda reads the field when the task body runs. The token is not taken at
                 // the moment the source is created.
-                _dataEventTask = Task.Run(() => PrinterdataEventTask(_dataEventCts.Token));
+                _dataEventTask = Task.Run(() => DataEventTask(_dataEventCts.Token));
             }
         }
 
@@ -182,9 +182,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// dataEvent handler: that loop ends once the handler returns. The fields are reset in
         /// finally, so a later enable starts from a clean state even if Wait throws.
         /// </summary>
-        void CancelPrinterdataEventTask()
+        void CancelDataEventTask()
         {
-            MPosDebug.WriteLine("MPosDeviceScannerImplementation CancelPrinterdataEventTask : START");
+            MPosDebug.WriteLine("MPosDeviceScannerImplementation CancelDataEventTask : START");
 
             try
             {
@@ -197,7 +197,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             }
             catch (Exception e)
             {
-                MPosDebug.WriteLine("MPosDeviceScannerImplementation CancelPrinterdataEventTask : ex = " + e.Message);
+                MPosDebug.WriteLine("MPosDeviceScannerImplementation CancelDataEventTask : ex = " + e.Message);
             }
             finally
             {
@@ -205,7 +205,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 _dataEventTask = null;
             }
 
-            MPosDebug.WriteLine("MPosDeviceScannerImplementation CancelPrinterdataEventTask : END");
+            MPosDebug.WriteLine("MPosDeviceScannerImplementation CancelDataEventTask : END");
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// poll. An exception, including one from a handler, ends the loop for good, and nothing
         /// restarts it.
         /// </summary>
-        async Task PrinterdataEventTask(CancellationToken token)
+        async Task DataEventTask(CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceScannerImplementation dataEvent : START");
             try
@@ -246,7 +246,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             // Reads the native state rather than the IsOpen property. That property is set false
             // once and never updated.
-            return mPoScanner is not null && mPoScanner.IsOpen;
+            return mPosScanner is not null && mPosScanner.IsOpen;
         }
         /// <summary>
         /// Passes the mode straight to the native call, and its long result is cast to int. The
@@ -258,13 +258,13 @@ namespace Plugin.TalroVik.PlatformImplementations
             MPosDebug.WriteLine("commandMode : " + commandMode);
 
             long result = 0;
-            if (mPoScanner is not null)
+            if (mPosScanner is not null)
             {
-                result = mPoScanner.SelectCommandMode(commandMode);
+                result = mPosScanner.SelectCommandMode(commandMode);
             }
             else
             {
-                MPosDebug.WriteLine("mPoScanner == null");
+                MPosDebug.WriteLine("mPosScanner == null");
             }
             MPosDebug.WriteLine("ScannerImplementation selectCommandMode : END");
 
@@ -279,13 +279,13 @@ namespace Plugin.TalroVik.PlatformImplementations
             MPosDebug.WriteLine("interfaceType : " + interfaceType + " , address : " + address);
 
             long result = 0;
-            if (mPoScanner is not null)
+            if (mPosScanner is not null)
             {
-                result = mPoScanner.SelectInterface(interfaceType, address);
+                result = mPosScanner.SelectInterface(interfaceType, address);
             }
             else
             {
-                MPosDebug.WriteLine("mPoScanner == null");
+                MPosDebug.WriteLine("mPosScanner == null");
             }
             MPosDebug.WriteLine("ScannerImplementation selectInterface : END");
 
@@ -300,9 +300,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             long result = 0;
 
-            if (mPoScanner != null)
+            if (mPosScanner != null)
             {
-                result = mPoScanner.DirectIO(data);
+                result = mPosScanner.DirectIO(data);
             }
             
 
@@ -312,9 +312,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         async public Task<int> setTransaction(int transactionMode)
         {
             long result = 0;
-            if (mPoScanner != null)
+            if (mPosScanner != null)
             {
-                result = mPoScanner.SetTransaction(transactionMode);
+                result = mPosScanner.SetTransaction(transactionMode);
             }
             
             return (int)result;
@@ -326,9 +326,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// </summary>
         async Task<byte[]> getOccuredData()
         {
-            if (mPoScanner != null)
+            if (mPosScanner != null)
             {
-                byte[] bytes = mPoScanner.GetOccuredData();
+                byte[] bytes = mPosScanner.GetOccuredData();
                 if (bytes != null && bytes.Length > 0)
                 {
                     return bytes;

@@ -44,7 +44,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             AsbEnable = false;
             DeviceID = -1;
             DeviceType = deviceType;
-            InterfaceType = default(MPosInterfaceType);
+            InterfaceType = MPosInterfaceType.CONN_NONE;
             ConnectionString = "";
             MPosConnection = null;
             mPosUSBSerial = new Com.Seltetec.Mpos.MPosControllerUSBSerial();
@@ -67,10 +67,10 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("MposLookupImplementation requestPairing : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("USBSerialImplementation openService : END");
-                if (result == 0)
+                if (result == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
@@ -98,11 +98,11 @@ namespace Plugin.TalroVik.PlatformImplementations
                 catch (Exception e)
                 {
                     MPosDebug.WriteLine("USBSerialImplementation openService : ex = " + e);
-                    result = 1000;
+                    result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 MPosDebug.WriteLine("USBSerialImplementation openService : END");
 
-                if (result == 0)
+                if (result == (int)MPosResult.SUCCESS)
                 {
                     enableDataEvent(true);
                 }
@@ -138,7 +138,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             catch (Exception e)
             {
                 MPosDebug.WriteLine("USBSerialImplementation CloseService : ex = " + e.Message);
-                result = 1000;
+                result = (long)Plugin.TalroVik.aOS.MposResult.Fail;
             }
 
             MPosDebug.WriteLine("USBSerialImplementation CloseService : END");
@@ -152,7 +152,7 @@ namespace Plugin.TalroVik.PlatformImplementations
         {
             try
             {
-                CancelPrinterdataEventTask();
+                CancelDataEventTask();
             }
             catch (Exception e)
             {
@@ -164,7 +164,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation enableDataEvent : START");
                 _dataEventCts = new CancellationTokenSource();
                 // The lambda reads the CTS field when the task runs, not when it is created.
-                _dataEventTask = Task.Run(() => PrinterdataEventTask(_dataEventCts.Token));
+                _dataEventTask = Task.Run(() => DataEventTask(_dataEventCts.Token));
             }
         }
 
@@ -173,9 +173,9 @@ namespace Plugin.TalroVik.PlatformImplementations
         /// that loop ends once the handler returns. The fields are cleared in finally whatever
         /// happens.
         /// </summary>
-        void CancelPrinterdataEventTask()
+        void CancelDataEventTask()
         {
-            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelPrinterdataEventTask : START");
+            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelDataEventTask : START");
 
             try
             {
@@ -187,7 +187,7 @@ namespace Plugin.TalroVik.PlatformImplementations
             }
             catch (Exception e)
             {
-                MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelPrinterdataEventTask : ex = " + e.Message);
+                MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelDataEventTask : ex = " + e.Message);
             }
             finally
             {
@@ -195,14 +195,14 @@ namespace Plugin.TalroVik.PlatformImplementations
                 _dataEventTask = null;
             }
 
-            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelPrinterdataEventTask : END");
+            MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation CancelDataEventTask : END");
         }
 
         /// <summary>
         /// Polls once a second until cancellation, which also cuts the delay short. Any exception
         /// ends the loop for good.
         /// </summary>
-        async Task PrinterdataEventTask(CancellationToken token)
+        async Task DataEventTask(CancellationToken token)
         {
             MPosDebug.WriteLine("MPosDeviceUSBSerialImplementation dataEvent : START");
             try

@@ -63,7 +63,7 @@ namespace Plugin.TalroVik.PlatformImplementations
                 if (!Enum.GetValues(typeof(MPosInterfaceType)).Cast<int>().Any(x => x == interfaceType))
                 {
                     MPosDebug.WriteLine("MposLookupImplementation refreshDevicesList : END");
-                    return 1000;
+                    return (int)Plugin.TalroVik.aOS.MposResult.Fail;
                 }
                 return (int)MPosControllerLookup.RefreshDeviceList(Android.App.Application.Context, interfaceType, timeout);
             });
@@ -90,44 +90,44 @@ namespace Plugin.TalroVik.PlatformImplementations
                     return null;
                 }
 
-                ObservableCollection<MposConnectionInformation> array = new ObservableCollection<MposConnectionInformation>();
+                ObservableCollection<MposConnectionInformation> devices = new ObservableCollection<MposConnectionInformation>();
 
                 foreach (var item in list)
                 {
-                    MposConnectionInformation temp = new MposConnectionInformation();
+                    MposConnectionInformation info = new MposConnectionInformation();
                     // LAN and WLAN entries get fixed labels. USB serial uses the trimmed product
                     // name and everything else the trimmed device name. A null name throws and
                     // makes the whole list null.
                     if ((int)item.InterfaceType == (int)MPosInterfaceType.LAN)
                     {
-                        temp.Name = "Ethernet";
+                        info.Name = "Ethernet";
                     }
                     else if ((int)item.InterfaceType == (int)MPosInterfaceType.WLAN)
                     {
-                        temp.Name = "Wi-Fi";
+                        info.Name = "Wi-Fi";
                     }
                     else if ((int)item.InterfaceType == (int)MPosInterfaceType.USB_OTG_SERIAL)
                     {
-                        temp.Name = item.ProductName.Trim();
+                        info.Name = item.ProductName.Trim();
                     }
                     else
                     {
-                        temp.Name = item.DeviceName.Trim();
+                        info.Name = item.DeviceName.Trim();
                     }
-                    temp.IntefaceType = (MPosInterfaceType)item.InterfaceType;
-                    temp.MacAddress = item.MacAddress;
-                    temp.IpAddress = item.IpAddress;
+                    info.IntefaceType = (MPosInterfaceType)item.InterfaceType;
+                    info.MacAddress = item.MacAddress;
+                    info.IpAddress = item.IpAddress;
                     // Concatenating with an empty string gives the port as text, so a port of 9100
                     // becomes "9100".
-                    temp.PortNumber = "" + item.PortNumber;
-                    temp.USBName = item.USBName;
-                    temp.ProductName = item.ProductName;
+                    info.PortNumber = "" + item.PortNumber;
+                    info.USBName = item.USBName;
+                    info.ProductName = item.ProductName;
 
-                    array.Add(temp);
+                    devices.Add(info);
                 }
                 
                 MPosDebug.WriteLine("MposLookupImplementation getDeviceList : END");
-                return array;
+                return devices;
             }
             catch (Exception e)
             {
