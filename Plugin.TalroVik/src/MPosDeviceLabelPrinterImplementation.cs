@@ -17,7 +17,7 @@ namespace Plugin.TalroVik.PlatformImplementations
 
         Task _dataEventTask; // dataEvent Task
         CancellationTokenSource _dataEventCts; // CancellationTokenSource of  dataEvent Task
-        readonly object _dataEventLock = new object(); // held while the loop raises dataEvent, so a close from a handler does not wait on its own loop
+        readonly object _dataEventLock = new object(); // held while dataEvent runs; a close from a handler skips the wait
 
         public Com.Seltetec.Mpos.MPosControllerLabelPrinter mPosLabelPrinter;
 
